@@ -1,8 +1,5 @@
 using PrinoNia.Modbus;
 using RalraRia.Business;
-using RalraRia.DbModels.AppData;
-using RalraRia.DbModels.Data;
-using RalraRia.Dto;
 using RalraRia.Modbus;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.FileIO;

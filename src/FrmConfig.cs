@@ -128,11 +128,11 @@ namespace RalraRia
 
 		/// <summary>
 		/// Adds the decimal strings 0 to 255, so code that selects an address must pass the same
-		/// string form, as Init does with AddrRegister.ToString().
+		/// string form, as Init does with Addr.ToString().
 		/// </summary>
 		private void InitForm()
 		{
-			string connectType = ZalneZa.ConnType;
+			string connectType = ZalneZa.ConnType.ToString();
 
 			// 初始化地址值
 			for (int count = 0; count <= 255; ++count)
@@ -182,7 +182,7 @@ namespace RalraRia
 							txtModel.Text = MyProduct.ModelName;
 							txtVRange.Text = MyProduct.VRange.ToString();
 							txtIRange.Text = MyProduct.IRange.ToString();
-							UpAddr.SelectedItem = (object)MyProduct.AddrRegister.ToString();
+							UpAddr.SelectedItem = (object)MyProduct.Addr.ToString();
 
 							#region 获取软件版本
 							int version = MyProduct.Version;
@@ -317,7 +317,7 @@ namespace RalraRia
 							txtModel.Text = MyProduct.ModelName;
 							txtVRange.Text = MyProduct.VRange.ToString();
 							txtIRange.Text = MyProduct.IRange.ToString();
-							UpAddr.SelectedItem = (object)MyProduct.AddrRegister.ToString();
+							UpAddr.SelectedItem = (object)MyProduct.Addr.ToString();
 
 							// 获取版本号
 							int version = MyProduct.Version;

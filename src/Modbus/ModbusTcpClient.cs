@@ -8,7 +8,6 @@ using System.Net.Sockets;              // 添加对System.Net.Sockets命名空�
 using System.Text;                     // 添加对System.Text命名空间的引用
 using System.Threading;                // 添加对System.Threading命名空间的引用
 using RalraRia.Business;                 // 添加对ZhTest.Business命名空间的引用
-using RalraRia.Common;                   // 添加对ZhTest.Common命名空间的引用
 
 namespace RalraRia.Modbus
 {
@@ -655,7 +654,7 @@ namespace RalraRia.Modbus
             // DebugCmdWithTimeout then sends the frame on a fresh connection.
             cmds = ModbusFrame.BuildTcpMBAP(slaveId, 0x01, (ushort)cmds.Count).ToList().Concat<byte>(cmds).ToList();
             var dllsByteAll = DebugCmdWithTimeout(cmds.ToArray(), slaveId);
-            ModbusFrame message = ModbusFrame.ParseModbusFrame(dllsByteAll);
+            ModbusTcpFrame message = ModbusFrame.ParseModbusFrame(dllsByteAll);
             var dataByte = message.Data;
             // The whole reply, header included, is converted, not just the parsed Data.
             // ParseModbusFrame still runs first, so a null reply may fail there.
@@ -675,7 +674,7 @@ namespace RalraRia.Modbus
             cmds.AddRange(ModbusFunc.UshortToBytes(numberOfPoints));
             cmds = ModbusFrame.BuildTcpMBAP(slaveId, 0x02, (ushort)cmds.Count).ToList().Concat<byte>(cmds).ToList();
             var dllsByteAll = DebugCmdWithTimeout(cmds.ToArray(), slaveId);
-            ModbusFrame message = ModbusFrame.ParseModbusFrame(dllsByteAll);
+            ModbusTcpFrame message = ModbusFrame.ParseModbusFrame(dllsByteAll);
             var dataByte = message.Data;
             return ModbusFunc.BytesToUshorts(dllsByteAll);
         }
@@ -693,7 +692,7 @@ namespace RalraRia.Modbus
             cmds.AddRange(ModbusFunc.UshortToBytes(numberOfPoints));
             cmds = ModbusFrame.BuildTcpMBAP(slaveId, 0x03, (ushort)cmds.Count).ToList().Concat<byte>(cmds).ToList();
             var dllsByteAll = DebugCmdWithTimeout(cmds.ToArray(), slaveId);
-            ModbusFrame message = ModbusFrame.ParseModbusFrame(dllsByteAll);
+            ModbusTcpFrame message = ModbusFrame.ParseModbusFrame(dllsByteAll);
             var dataByte = message.Data;
             return ModbusFunc.BytesToUshorts(dllsByteAll);
         }
@@ -711,7 +710,7 @@ namespace RalraRia.Modbus
             cmds.AddRange(ModbusFunc.UshortToBytes(numberOfPoints));
             cmds = ModbusFrame.BuildTcpMBAP(slaveId, 0x04, (ushort)cmds.Count).ToList().Concat<byte>(cmds).ToList();
             var dllsByteAll = DebugCmdWithTimeout(cmds.ToArray(), slaveId);
-            ModbusFrame message = ModbusFrame.ParseModbusFrame(dllsByteAll);
+            ModbusTcpFrame message = ModbusFrame.ParseModbusFrame(dllsByteAll);
             var dataByte = message.Data;
             return ModbusFunc.BytesToUshorts(dllsByteAll);
         }
