@@ -2,10 +2,11 @@
 // It keeps the registers and coils of one device in memory, answers reads and applies writes
 // (functions 1, 2, 3, 4, 5, 6, 15, 16), with exception replies for other functions and for
 // addresses past the end. What is written is what is read back.
-//   DeviceSim.exe [--data FILE] [--tcp PORT] [--connect 127.0.0.1:PORT] [--rtu DEVICE]
+//   DeviceSim.exe [--data FILE] [--tcp PORT] [--connect 127.0.0.1:PORT] [--rtu PORT]
 //   --tcp      serves Modbus TCP on 127.0.0.1:PORT (the program as TCP client)
 //   --connect  connects to the program's TCP server and serves Modbus TCP on that socket
-//   --rtu      serves Modbus RTU (CRC-16) on a serial device, e.g. one end of a socat pty pair
+//   --rtu      serves Modbus RTU (CRC-16) on 127.0.0.1:PORT; socat joins it to a pseudo serial
+//              port: socat pty,raw,echo=0,link=/tmp/ttySIM0 tcp:127.0.0.1:PORT
 // FILE holds the starting registers, one "register=value" a line (see device.txt).
 using System;
 using System.Collections.Generic;
@@ -125,19 +126,19 @@ namespace DeviceSim
             var frame = new List<byte>();
             var buffer = new byte[512];
             var gotData = new AutoResetEvent(false);
-            int pending = 0;
+            bool closed = false;
             var reader = new Thread(() =>
             {
                 while (true)
                 {
                     int n = stream.Read(buffer, 0, buffer.Length);
-                    if (n <= 0) { Thread.Sleep(10); continue; }
-                    lock (frame) { frame.AddRange(buffer.Take(n)); pending++; }
+                    if (n <= 0) { closed = true; gotData.Set(); return; }
+                    lock (frame) frame.AddRange(buffer.Take(n));
                     gotData.Set();
                 }
             }) { IsBackground = true };
             reader.Start();
-            while (true)
+            while (!closed)
             {
                 gotData.WaitOne();
                 while (gotData.WaitOne(20)) { }
@@ -191,15 +192,22 @@ namespace DeviceSim
                 switch (args[i])
                 {
                     case "--tcp":
+                    case "--rtu":
                         var listener = new TcpListener(IPAddress.Loopback, int.Parse(value));
                         listener.Start();
-                        Console.WriteLine("Modbus TCP on 127.0.0.1:" + value);
+                        bool rtu = args[i] == "--rtu";
+                        Console.WriteLine((rtu ? "Modbus RTU" : "Modbus TCP") + " on 127.0.0.1:" + value);
                         threads.Add(new Thread(() =>
                         {
                             while (true)
                             {
                                 TcpClient client = listener.AcceptTcpClient();
-                                new Thread(() => { try { device.ServeTcp(client.GetStream()); } catch (IOException) { } client.Close(); }) { IsBackground = true }.Start();
+                                new Thread(() =>
+                                {
+                                    try { if (rtu) device.ServeRtu(client.GetStream()); else device.ServeTcp(client.GetStream()); }
+                                    catch (IOException) { }
+                                    client.Close();
+                                }) { IsBackground = true }.Start();
                             }
                         }));
                         break;
@@ -221,10 +229,6 @@ namespace DeviceSim
                                 Thread.Sleep(1000);
                             }
                         }));
-                        break;
-                    case "--rtu":
-                        Console.WriteLine("Modbus RTU on " + value);
-                        threads.Add(new Thread(() => device.ServeRtu(new FileStream(value, FileMode.Open, FileAccess.ReadWrite))));
                         break;
                 }
             }
