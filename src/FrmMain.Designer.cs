@@ -57,7 +57,7 @@ namespace RalraRia
             this.rbClient.AutoSize = true;
             this.rbClient.Text = "客户端";
             this.rbClient.Checked = true;
-            this.rbServer.Location = new System.Drawing.Point(250, 8);
+            this.rbServer.Location = new System.Drawing.Point(270, 8);
             this.rbServer.AutoSize = true;
             this.rbServer.Text = "服务器";
             this.tabNet.Controls.AddRange(new System.Windows.Forms.Control[] { this.txtIp, this.txtPort, this.rbClient, this.rbServer });
