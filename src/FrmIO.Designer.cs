@@ -1604,6 +1604,7 @@ namespace RalraRia
             btnUnLock.TabIndex = 239;
             btnUnLock.Text = "解锁";
             btnUnLock.UseVisualStyleBackColor = true;
+            btnUnLock.Click += btnUnLock_Click;
             // 
             // btnWriteLine
             // 
@@ -1613,6 +1614,7 @@ namespace RalraRia
             btnWriteLine.TabIndex = 240;
             btnWriteLine.Text = "写入";
             btnWriteLine.UseVisualStyleBackColor = true;
+            btnWriteLine.Click += btnWriteLine_Click;
             // 
             // btnRead
             // 
@@ -1622,6 +1624,7 @@ namespace RalraRia
             btnRead.TabIndex = 241;
             btnRead.Text = "读取";
             btnRead.UseVisualStyleBackColor = true;
+            btnRead.Click += btnRead_Click;
             // 
             // txtLine
             // 

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using RalraRia.Business;
 using RalraRia.Modbus;
-using RalraRia.PublicClass;
 
 namespace RalraRia
 {

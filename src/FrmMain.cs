@@ -24,6 +24,8 @@ namespace RalraRia
         /// <summary>Product screens, one menu item each.</summary>
         public static readonly Type[] Screens =
         {
+            typeof(FrmDT08RB),
+            typeof(FrmIO),
         };
 
         public SerialPort Port;
