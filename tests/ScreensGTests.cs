@@ -31,5 +31,27 @@ namespace RalraRia.Tests
                 Sim.Click(main, "btnOpen");
             }
         }
+
+        [Fact]
+        public void DT08RB_ShowsTemperaturesAndWritesSpeed()
+        {
+            using (var sim = new Sim())
+            using (var main = sim.Connect())
+            {
+                sim.Device.Registers[0x2000] = 250;
+                sim.Device.Registers[0x2001] = 0xFFCC;
+                var frm = main.OpenScreen(typeof(FrmDT08RB));
+                Assert.True(Sim.WaitFor(() => frm.ShowTextBoxes[24].Text == "25.0"));
+                Assert.Equal("-5.2", frm.ShowTextBoxes[25].Text);
+
+                Sim.Click(frm, "开始调试");
+                Sim.Pump(300);
+                Sim.Field<ComboBox>(frm, "comboBox2").Text = "2-第三档";
+                Sim.Click(frm, "btn速度写入");
+                Assert.True(Sim.WaitFor(() => sim.Device.Registers[129] == 2));
+                frm.Close();
+                Sim.Click(main, "btnOpen");
+            }
+        }
     }
 }
