@@ -53,5 +53,27 @@ namespace RalraRia.Tests
                 Sim.Click(main, "btnOpen");
             }
         }
+
+        [Fact]
+        public void DT08RB_DecodesResistancesInChosenRange()
+        {
+            using (var sim = new Sim())
+            using (var main = sim.Connect())
+            {
+                sim.Device.Registers[0x1240] = 0x0001;
+                sim.Device.Registers[0x1241] = 0xE240;
+                sim.Device.Registers[0x1242] = 0xFFFF;
+                sim.Device.Registers[0x1243] = 0xFFFF;
+                var frm = main.OpenScreen(typeof(FrmDT08RB));
+                Assert.True(Sim.WaitFor(() => frm.ShowTextBoxes[0].Text == "1234.56"));
+                Assert.Equal("断线", frm.ShowTextBoxes[1].Text);
+
+                Sim.Field<CheckBox>(frm, "checkBox15").Checked = true;
+                Assert.True(Sim.WaitFor(() => frm.ShowTextBoxes[0].Text == "1.23456"));
+                Assert.False(Sim.Field<CheckBox>(frm, "checkBox17").Checked);
+                frm.Close();
+                Sim.Click(main, "btnOpen");
+            }
+        }
     }
 }
