@@ -1,0 +1,79 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace RalraRia.Tests
+{
+    [Collection("ui")]
+    public class ScreensGTests
+    {
+        [Fact]
+        public void IO_ShowsInputsAndSwitchesOutputAndMode()
+        {
+            using (var sim = new Sim())
+            using (var main = sim.Connect())
+            {
+                sim.Device.Coils[0] = true;
+                sim.Device.Coils[9] = true;
+                var frm = main.OpenScreen(typeof(FrmIO));
+                Assert.True(Sim.WaitFor(() => frm.ShowTextBoxes[9].Text == "ON"));
+                Assert.Equal("ON", frm.ShowTextBoxes[0].Text);
+                Assert.Equal("OFF", frm.ShowTextBoxes[1].Text);
+
+                Sim.Click(frm, "IObtu");
+                Sim.Click(frm, "btn2");
+                Assert.True(Sim.WaitFor(() => sim.Device.Coils[1]));
+
+                Sim.Field<TextBox>(frm, "txtLine").Text = "3";
+                Sim.Field<ComboBox>(frm, "cBoxOutput").SelectedItem = "锁存输出";
+                Sim.Click(frm, "btnWriteLine");
+                Assert.True(Sim.WaitFor(() => sim.Device.Registers[2] == 4));
+                frm.Close();
+                Sim.Click(main, "btnOpen");
+            }
+        }
+
+        [Fact]
+        public void DT08RB_ShowsTemperaturesAndWritesSpeed()
+        {
+            using (var sim = new Sim())
+            using (var main = sim.Connect())
+            {
+                sim.Device.Registers[0x2000] = 250;
+                sim.Device.Registers[0x2001] = 0xFFCC;
+                var frm = main.OpenScreen(typeof(FrmDT08RB));
+                Assert.True(Sim.WaitFor(() => frm.ShowTextBoxes[24].Text == "25.0"));
+                Assert.Equal("-5.2", frm.ShowTextBoxes[25].Text);
+
+                Sim.Click(frm, "开始调试");
+                Sim.Pump(300);
+                Sim.Field<ComboBox>(frm, "comboBox2").Text = "2-第三档";
+                Sim.Click(frm, "btn速度写入");
+                Assert.True(Sim.WaitFor(() => sim.Device.Registers[129] == 2));
+                frm.Close();
+                Sim.Click(main, "btnOpen");
+            }
+        }
+
+        [Fact]
+        public void DT08RB_DecodesResistancesInChosenRange()
+        {
+            using (var sim = new Sim())
+            using (var main = sim.Connect())
+            {
+                sim.Device.Registers[0x1240] = 0x0001;
+                sim.Device.Registers[0x1241] = 0xE240;
+                sim.Device.Registers[0x1242] = 0xFFFF;
+                sim.Device.Registers[0x1243] = 0xFFFF;
+                var frm = main.OpenScreen(typeof(FrmDT08RB));
+                Assert.True(Sim.WaitFor(() => frm.ShowTextBoxes[0].Text == "1234.56"));
+                Assert.Equal("断线", frm.ShowTextBoxes[1].Text);
+
+                Sim.Field<CheckBox>(frm, "checkBox15").Checked = true;
+                Assert.True(Sim.WaitFor(() => frm.ShowTextBoxes[0].Text == "1.23456"));
+                Assert.False(Sim.Field<CheckBox>(frm, "checkBox17").Checked);
+                frm.Close();
+                Sim.Click(main, "btnOpen");
+            }
+        }
+    }
+}
