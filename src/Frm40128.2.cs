@@ -1,4 +1,3 @@
-using NModbus.Extensions.Enron;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
