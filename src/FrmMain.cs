@@ -26,6 +26,7 @@ namespace RalraRia
         {
             typeof(FrmDT08RB),
             typeof(FrmIO),
+            typeof(Frm40128),
         };
 
         public SerialPort Port;

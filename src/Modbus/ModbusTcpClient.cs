@@ -656,9 +656,7 @@ namespace RalraRia.Modbus
             var dllsByteAll = DebugCmdWithTimeout(cmds.ToArray(), slaveId);
             ModbusTcpFrame message = ModbusFrame.ParseModbusFrame(dllsByteAll);
             var dataByte = message.Data;
-            // The whole reply, header included, is converted, not just the parsed Data.
-            // ParseModbusFrame still runs first, so a null reply may fail there.
-            return ModbusFunc.BytesToUshorts(dllsByteAll);
+            return ModbusFunc.BytesToUshorts(dataByte);
         }
 
         public override ushort[] ReadInputs(byte slaveId, ushort startAddress, ushort numberOfPoints)
@@ -676,7 +674,7 @@ namespace RalraRia.Modbus
             var dllsByteAll = DebugCmdWithTimeout(cmds.ToArray(), slaveId);
             ModbusTcpFrame message = ModbusFrame.ParseModbusFrame(dllsByteAll);
             var dataByte = message.Data;
-            return ModbusFunc.BytesToUshorts(dllsByteAll);
+            return ModbusFunc.BytesToUshorts(dataByte);
         }
 
         public override ushort[] ReadHoldingRegisters(byte slaveId, ushort startAddress, ushort numberOfPoints)
@@ -694,7 +692,7 @@ namespace RalraRia.Modbus
             var dllsByteAll = DebugCmdWithTimeout(cmds.ToArray(), slaveId);
             ModbusTcpFrame message = ModbusFrame.ParseModbusFrame(dllsByteAll);
             var dataByte = message.Data;
-            return ModbusFunc.BytesToUshorts(dllsByteAll);
+            return ModbusFunc.BytesToUshorts(dataByte);
         }
 
         public override ushort[] ReadInputRegisters(byte slaveId, ushort startAddress, ushort numberOfPoints)
@@ -712,7 +710,7 @@ namespace RalraRia.Modbus
             var dllsByteAll = DebugCmdWithTimeout(cmds.ToArray(), slaveId);
             ModbusTcpFrame message = ModbusFrame.ParseModbusFrame(dllsByteAll);
             var dataByte = message.Data;
-            return ModbusFunc.BytesToUshorts(dllsByteAll);
+            return ModbusFunc.BytesToUshorts(dataByte);
         }
 
         public override void WriteSingleCoil(byte slaveId, ushort coilAddress, bool value)
