@@ -24,6 +24,9 @@ namespace RalraRia
         /// <summary>Product screens, one menu item each.</summary>
         public static readonly Type[] Screens =
         {
+            typeof(Frm34023),
+            typeof(Frm40064A),
+            typeof(Frm4042),
         };
 
         public SerialPort Port;

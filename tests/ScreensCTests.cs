@@ -1,0 +1,87 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace RalraRia.Tests
+{
+    [Collection("ui")]
+    public class ScreensCTests
+    {
+        static string Box(FrmBase frm, int index) => Sim.Field<List<TextBox>>(frm, "ShowTextBoxes")[index].Text;
+
+        [Fact]
+        public void Frm34023_ShowsReadingsEnergyAndFrequency_WritesRange()
+        {
+            using (var sim = new Sim())
+            {
+                sim.Device.Registers[0] = 5000;      // 1路有效值: half of range 10
+                sim.Device.Registers[5] = 5000;      // 1路频率
+                sim.Device.Registers[8] = 18000;     // 累计电度1, low word: 18000 / 3600000 * 10 * 20
+                sim.Device.Registers[0xEB] = 1;      // 频率分辨率: tenths
+                using (var main = sim.Connect())
+                {
+                    var frm = main.OpenScreen(typeof(Frm34023));
+                    Assert.True(Sim.WaitFor(() => Box(frm, 5) == "500"));
+                    Assert.Equal("5", Box(frm, 0));
+                    Assert.Equal("1", Box(frm, 7));
+
+                    frm.txtRange1.Text = "7";
+                    Sim.Click(frm, "bttn1");
+                    Assert.True(Sim.WaitFor(() => sim.Device.Registers[0xF3] == 7 && sim.Device.Registers[0xF4] == 20));
+                    frm.Close();
+                    Sim.Click(main, "btnOpen");
+                }
+            }
+        }
+
+        [Fact]
+        public void Frm40064A_ShowsReadingsAndJoinedCounters()
+        {
+            using (var sim = new Sim())
+            {
+                sim.Device.Registers[6] = 2500;      // 1路 current: quarter of range 20
+                sim.Device.Registers[14] = 0xFFFF;   // 1路有功功率, signed: -1 / 10000 * 10 * 20
+                sim.Device.Registers[32] = 1;        // 1路正有功电度 high word
+                sim.Device.Registers[33] = 2;        // low word: 0x00010002 / 1000
+                sim.Device.Registers[100] = 3;       // block 3 lands after the 68 registers of blocks 1 and 2
+                using (var main = sim.Connect())
+                {
+                    var frm = main.OpenScreen(typeof(Frm40064A));
+                    Assert.True(Sim.WaitFor(() => Box(frm, 32) == "65.538"));
+                    Assert.Equal("5", Box(frm, 6));
+                    Assert.Equal("-0.02", Box(frm, 14));
+                    frm.Close();
+                    Sim.Click(main, "btnOpen");
+                }
+            }
+        }
+
+        [Fact]
+        public void Frm4042_ShowsReadingsAndSignedTemperature()
+        {
+            using (var sim = new Sim())
+            {
+                sim.Device.Registers[0] = 5000;      // A相电压: half of range 10
+                sim.Device.Registers[15] = 5000;     // F频率 in hundredths
+                sim.Device.Registers[16] = 0xFFFF;   // 1路温度 high word
+                sim.Device.Registers[17] = 0xFC18;   // low word: -1000 thousandths
+                sim.Device.Registers[58] = 10000;    // C相基波有功: full scale 10 * 20
+                using (var main = sim.Connect())
+                {
+                    var frm = main.OpenScreen(typeof(Frm4042));
+                    Assert.True(Sim.WaitFor(() => Box(frm, 15) == "50"));
+                    Assert.Equal("5", Box(frm, 0));
+                    Assert.Equal("-1.000", Box(frm, 16));
+                    Assert.Equal("200", Box(frm, 54));
+                    frm.Close();
+                    Sim.Click(main, "btnOpen");
+                }
+            }
+        }
+    }
+}
