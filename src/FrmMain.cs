@@ -26,6 +26,7 @@ namespace RalraRia
         {
             typeof(Frm34023),
             typeof(Frm40064A),
+            typeof(Frm40244),
             typeof(Frm4042),
         };
 

@@ -83,5 +83,24 @@ namespace RalraRia.Tests
                 }
             }
         }
+            [Fact]
+        public void Frm40244_ShowsVoltageCurrentAndPower()
+        {
+            using (var sim = new Sim())
+            {
+                sim.Device.Registers[0] = 5000;      // 1路: half of range 10
+                sim.Device.Registers[12] = 5000;     // 13路: half of range 20
+                sim.Device.Registers[24] = 0xEC78;   // 1路功率, signed: -5000 / 10000 * 10 * 20
+                using (var main = sim.Connect())
+                {
+                    var frm = main.OpenScreen(typeof(Frm40244));
+                    Assert.True(Sim.WaitFor(() => Box(frm, 24) == "-100"));
+                    Assert.Equal("5", Box(frm, 0));
+                    Assert.Equal("10", Box(frm, 12));
+                    frm.Close();
+                    Sim.Click(main, "btnOpen");
+                }
+            }
+        }
     }
 }
