@@ -102,5 +102,43 @@ namespace RalraRia.Tests
                 }
             }
         }
+            [Fact]
+        public void Frm40064A_ClearEnergy_WritesZeroOverSerial()
+        {
+            var device = new DeviceSim.Device();
+            device.Load("device.txt");
+            device.Registers[0xE0] = 9;
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            string pty = "/tmp/ttyC" + Process.GetCurrentProcess().Id;
+            var socat = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={pty} tcp:127.0.0.1:{((IPEndPoint)listener.LocalEndpoint).Port}") { UseShellExecute = false });
+            try
+            {
+                var client = listener.AcceptTcpClient();
+                new Thread(() => device.ServeRtu(client.GetStream())) { IsBackground = true }.Start();
+                Assert.True(Sim.WaitFor(() => File.Exists(pty)));
+                using (var main = new FrmMain())
+                {
+                    main.Show();
+                    Sim.Field<TabControl>(main, "tabControl1").SelectedIndex = 1;
+                    Sim.Field<ComboBox>(main, "cboPort").Text = pty;
+                    Sim.Click(main, "btnOpen");
+                    FrmMain.GlobalVars.IsDebugMode = true;     // the calibration box shows only in debug mode
+                    var frm = main.OpenScreen(typeof(Frm40064A));
+                    FrmMain.GlobalVars.IsDebugMode = false;
+                    Sim.Click(frm, "btnStop");
+                    Sim.Pump(1000);
+                    Sim.Click(frm, "button3");
+                    Assert.True(Sim.WaitFor(() => device.Registers[0xE0] == 0));
+                    frm.Close();
+                    Sim.Click(main, "btnOpen");
+                }
+            }
+            finally
+            {
+                socat.Kill();
+                listener.Stop();
+            }
+        }
     }
 }
