@@ -27,6 +27,10 @@ namespace RalraRia
             typeof(FrmDT08RB),
             typeof(FrmIO),
             typeof(Frm40128),
+            typeof(Frm34023),
+            typeof(Frm40064A),
+            typeof(Frm40244),
+            typeof(Frm4042),
         };
 
         public SerialPort Port;
