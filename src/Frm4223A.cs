@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Net.Sockets;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using RalraRia;
@@ -378,17 +377,17 @@ namespace RalraRia
             {
                 // Full scale is 10000 counts of range. Example: 5000 counts with range 250 gives
                 // 0.5*250 = 125.
-                zest = ((item.Fuhao16() / 10000f) * range).ToString();
+                zest = ((Fuc.Fuhao16(item) / 10000f) * range).ToString();
             }
             if (id >= 1 && id < 2)
             {
-                zest = ((item.Fuhao16() / 10000f) * rangeI).ToString();
+                zest = ((Fuc.Fuhao16(item) / 10000f) * rangeI).ToString();
             }
             if (id >= 2 && id < 3)
             {
                 // Power scales by both ranges. Example: 2000 counts with 250 and 10 gives 0.2*2500
                 // = 500.0000.
-                zest = ((item.Fuhao16() / 10000f) * range * rangeI).ToString("F4"); 
+                zest = ((Fuc.Fuhao16(item) / 10000f) * range * rangeI).ToString("F4"); 
             }
             if (id >= 3 && id < 7)
             {
@@ -423,11 +422,11 @@ namespace RalraRia
             // 7200 counts with rangeI 10 gives 20. ids 14-15 use the same formula.
             if (id >= 12 && id < 14)
             {
-                zest = ((item.Fuhao16() / 3600f) * rangeI).ToString();
+                zest = ((Fuc.Fuhao16(item) / 3600f) * rangeI).ToString();
             }
             if (id >= 14 && id < 16)
             {
-                zest = ((item.Fuhao16() / 3600f) * rangeI).ToString();
+                zest = ((Fuc.Fuhao16(item) / 3600f) * rangeI).ToString();
             }
 
             return zest;

@@ -24,6 +24,9 @@ namespace RalraRia
         /// <summary>Product screens, one menu item each.</summary>
         public static readonly Type[] Screens =
         {
+            typeof(Frm41063),
+            typeof(Frm4223A),
+            typeof(Frm44063),
         };
 
         public SerialPort Port;
