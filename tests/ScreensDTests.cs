@@ -1,0 +1,71 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace RalraRia.Tests
+{
+    [Collection("ui")]
+    public class ScreensDTests
+    {
+        [Fact]
+        public void Frm41063_ReadsAndShowsScaledValues_WritesRange()
+        {
+            using (var sim = new Sim())
+            {
+                sim.Device.Registers[0] = 5000;     // 1路电压, range 10 -> 5
+                sim.Device.Registers[18] = 5000;    // 频率 -> 50
+                sim.Device.Registers[19] = 0xD8F0;  // 1路功率因数, signed -10000 -> -1
+                using (var main = sim.Connect())
+                using (var frm = main.OpenScreen(typeof(Frm41063)))
+                {
+                    Assert.True(Sim.WaitFor(() => Sim.Field<TextBox>(frm, "txtLine1").Text == "5"));
+                    Assert.Equal("50", Sim.Field<TextBox>(frm, "txtLine19").Text);
+                    Assert.Equal("-1", Sim.Field<TextBox>(frm, "txtLine20").Text);
+
+                    Sim.Field<TextBox>(frm, "txtRange1").Text = "220";
+                    Sim.Click(frm, "bttn1");
+                    Assert.True(Sim.WaitFor(() => sim.Device.Registers[0xF3] == 220));
+                    Sim.Click(main, "btnOpen");
+                }
+            }
+        }
+
+        [Fact]
+        public void Frm4223A_ReadsAndShowsValues_Writes4211()
+        {
+            using (var sim = new Sim())
+            {
+                sim.Device.Registers[0] = 0xEC78;   // 电压(有符号), -5000, range 10 -> -5
+                FrmMain.GlobalVars.IsDebugMode = true;
+                using (var main = sim.Connect())
+                using (var frm = main.OpenScreen(typeof(Frm4223A)))
+                {
+                    Sim.WaitFor(() => Sim.Field<TextBox>(frm, "txtLine1").Text == "-5");
+                    Assert.Equal("-5", Sim.Field<TextBox>(frm, "txtLine1").Text);
+                    Sim.Click(frm, "btnStop");      // the debug box takes clicks while reading is stopped
+                    Sim.Click(frm, "button8");
+                    Assert.True(Sim.WaitFor(() => sim.Device.Registers[0x56] == 0x3131));
+                    FrmMain.GlobalVars.IsDebugMode = false;
+                    Sim.Click(main, "btnOpen");
+                }
+            }
+        }
+
+        [Fact]
+        public void Frm44063_ReadsAndShowsPowerByBothRanges_WritesRange()
+        {
+            using (var sim = new Sim())
+            {
+                sim.Device.Registers[6] = 5000;     // 1路视在功率, 0.5 * 10 * 20 -> 100
+                using (var main = sim.Connect())
+                using (var frm = main.OpenScreen(typeof(Frm44063)))
+                {
+                    Assert.True(Sim.WaitFor(() => Sim.Field<TextBox>(frm, "txtLine7").Text == "100"));
+                    Sim.Field<TextBox>(frm, "txtRange2").Text = "5";
+                    Sim.Click(frm, "bttn1");
+                    Assert.True(Sim.WaitFor(() => sim.Device.Registers[0xF4] == 5));
+                    Sim.Click(main, "btnOpen");
+                }
+            }
+        }
+    }
+}
