@@ -31,6 +31,9 @@ namespace RalraRia
             typeof(Frm40064A),
             typeof(Frm40244),
             typeof(Frm4042),
+            typeof(Frm41063),
+            typeof(Frm4223A),
+            typeof(Frm44063),
         };
 
         public SerialPort Port;
