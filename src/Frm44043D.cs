@@ -11,11 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
-using Microsoft.VisualBasic.ApplicationServices;
-using NModbus;
 using RalraRia.Business;
-using RalraRia.Common;
-using RalraRia.DB;
 using RalraRia.Modbus;
 using System.Globalization;
 

@@ -8,7 +8,6 @@
  * txtRange2 are re-read on every poll and scale channels 1-3 and 4-6. MyProduct's error and read
  * counters and _checkCount are the state these steps share.
  */
-using NModbus;
 using RalraRia.Business;
 using RalraRia.Modbus;
 using System;

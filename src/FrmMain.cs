@@ -24,6 +24,8 @@ namespace RalraRia
         /// <summary>Product screens, one menu item each.</summary>
         public static readonly Type[] Screens =
         {
+            typeof(Frm44043D),
+            typeof(Frm84061D),
         };
 
         public SerialPort Port;
