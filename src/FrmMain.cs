@@ -34,6 +34,8 @@ namespace RalraRia
             typeof(Frm41063),
             typeof(Frm4223A),
             typeof(Frm44063),
+            typeof(Frm44043D),
+            typeof(Frm84061D),
         };
 
         public SerialPort Port;
