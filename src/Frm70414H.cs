@@ -6,9 +6,6 @@
  * list comes from the order of the Add calls. Init never reads any entry back.
  */
 using RalraRia.Business;
-using RalraRia.CmdApi;
-using RalraRia.HelperApi;
-using RalraRia.ModbusApi;
 
 namespace RalraRia
 {

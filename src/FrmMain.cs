@@ -24,6 +24,7 @@ namespace RalraRia
         /// <summary>Product screens, one menu item each.</summary>
         public static readonly Type[] Screens =
         {
+            typeof(Frm70414H),
         };
 
         public SerialPort Port;
