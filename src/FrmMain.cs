@@ -36,6 +36,7 @@ namespace RalraRia
             typeof(Frm44063),
             typeof(Frm44043D),
             typeof(Frm84061D),
+            typeof(Frm70414H),
         };
 
         public SerialPort Port;
