@@ -311,7 +311,7 @@ namespace RalraRia
 
                     // Copies each display box into the AddrMatches entry four places later, so the
                     // box list and the entry list must keep the same order.
-                    for (int i = 0; i < ShowTextBoxes.Count; i++)
+                    for (int i = 0; i < ShowTextBoxes.Count && i + 4 < AddrMatches.Count; i++)
                     {
                         AddrMatches[i + 4].Value = ShowTextBoxes[i].Text;
                     }
