@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.IO.Ports;
 using System.Linq;
-using System.Net.Sockets;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using System.Timers;
-using System.Runtime.Remoting.Messaging;
 
 namespace RalraRia
 {

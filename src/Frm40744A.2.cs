@@ -6,7 +6,6 @@
  * txtNumber box at the moment Init runs. The other 141 start empty. Every entry has Addr 0, so the
  * entries differ only by Name and by their position in the list.
  */
-using System.Windows.Forms;
 using RalraRia.Business;
 
 namespace RalraRia

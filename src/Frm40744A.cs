@@ -8,10 +8,7 @@
  * command. Because the class is partial, every part of it shares these fields directly by name.
  */
 using System.ComponentModel;
-using System.IO.Ports;
-using Microsoft.VisualBasic;
 using System.Windows.Forms;
-using System.Management;
 
 namespace RalraRia
 {
