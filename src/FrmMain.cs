@@ -38,6 +38,7 @@ namespace RalraRia
             typeof(Frm84061D),
             typeof(Frm70414H),
             typeof(Frm40744A),
+            typeof(Frm44062),
         };
 
         public SerialPort Port;
