@@ -1,12 +1,4 @@
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Net.NetworkInformation;
-using System.Security.AccessControl;
 using System.Windows.Forms;
-using Modbus.Data;
-using Modbus.Device;
-using RalraRia.Business;
 
 namespace RalraRia
 {

@@ -14,10 +14,6 @@ using System.Linq;
 using System.Windows.Forms;
 using RalraRia.Business;
 using RalraRia.Modbus;
-using Modbus.Device;
-using Modbus.Data;
-using System.Security.AccessControl;
-using System.Net.NetworkInformation;
 
 namespace RalraRia
 {
@@ -60,7 +56,7 @@ namespace RalraRia
 
             AddrMatches.Add(new AddrMatch { Addr = 0, Name = "2路有功功率", Value = "" });
             AddrMatches.Add(new AddrMatch { Addr = 0, Name = "3路有功功率", Value = "" });
-            AddrMatches.Add(new AddrMatch { Addr = 0, Name = "1路有功功率", Value = "" });
+            AddrMatches.Add(new AddrMatch { Addr = 0, Name = "1路功率因数", Value = "" });
 
             AddrMatches.Add(new AddrMatch { Addr = 0, Name = "2路功率因数", Value = "" });
             AddrMatches.Add(new AddrMatch { Addr = 0, Name = "3路功率因数", Value = "" });
