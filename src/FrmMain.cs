@@ -39,6 +39,7 @@ namespace RalraRia
             typeof(Frm70414H),
             typeof(Frm40744A),
             typeof(Frm44062),
+            typeof(Frm40034),
         };
 
         public SerialPort Port;
