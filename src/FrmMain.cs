@@ -40,6 +40,7 @@ namespace RalraRia
             typeof(Frm40744A),
             typeof(Frm44062),
             typeof(Frm40034),
+            typeof(Frm44023D),
         };
 
         public SerialPort Port;
