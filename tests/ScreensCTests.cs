@@ -102,6 +102,26 @@ namespace RalraRia.Tests
                 }
             }
         }
+        [Fact]
+        public void Frm40064A_ClearEnergy_WritesZeroOverTcp()
+        {
+            using (var sim = new Sim())
+            {
+                sim.Device.Registers[0xE0] = 9;
+                using (var main = sim.Connect())
+                {
+                    FrmMain.GlobalVars.IsDebugMode = true;     // the calibration box shows only in debug mode
+                    var frm = main.OpenScreen(typeof(Frm40064A));
+                    FrmMain.GlobalVars.IsDebugMode = false;
+                    Sim.Click(frm, "btnStop");
+                    Sim.Click(frm, "button3");
+                    Assert.True(Sim.WaitFor(() => sim.Device.Registers[0xE0] == 0));
+                    frm.Close();
+                    Sim.Click(main, "btnOpen");
+                }
+            }
+        }
+
             [Fact]
         public void Frm40064A_ClearEnergy_WritesZeroOverSerial()
         {

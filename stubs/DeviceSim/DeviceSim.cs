@@ -1,7 +1,8 @@
 // Modbus device simulator, a stand-in for the sensor and IO products the program configures.
 // It keeps the registers and coils of one device in memory, answers reads and applies writes
 // (functions 1, 2, 3, 4, 5, 6, 15, 16), with exception replies for other functions and for
-// addresses past the end. What is written is what is read back.
+// addresses past the end. What is written is what is read back. A TCP socket also takes raw RTU
+// frames, answered in RTU form.
 //   DeviceSim.exe [--data FILE] [--tcp PORT] [--connect 127.0.0.1:PORT] [--rtu PORT]
 //   --tcp      serves Modbus TCP on 127.0.0.1:PORT (the program as TCP client)
 //   --connect  connects to the program's TCP server and serves Modbus TCP on that socket
@@ -95,6 +96,18 @@ namespace DeviceSim
             var header = new byte[7];
             while (ReadExactly(stream, header, 7))
             {
+                if (header[2] != 0 || header[3] != 0)
+                {
+                    // Not an MBAP header: a raw RTU frame passed through the socket (the debug and
+                    // calibration commands), answered as on the serial line.
+                    var request = new List<byte>(header);
+                    var buffer = new byte[256];
+                    Thread.Sleep(20);
+                    while (stream is NetworkStream ns && ns.DataAvailable) request.AddRange(buffer.Take(stream.Read(buffer, 0, buffer.Length)));
+                    byte[] answer = AnswerRtu(request.ToArray());
+                    if (answer != null) stream.Write(answer, 0, answer.Length);
+                    continue;
+                }
                 int length = header[4] << 8 | header[5];
                 var pdu = new byte[length - 1];
                 if (!ReadExactly(stream, pdu, pdu.Length)) return;
@@ -144,16 +157,24 @@ namespace DeviceSim
                 while (gotData.WaitOne(20)) { }
                 byte[] request;
                 lock (frame) { request = frame.ToArray(); frame.Clear(); }
-                if (request.Length < 4 || !CrcMatches(request)) continue;
-                byte slave = request[0];
-                if (slave != 0 && slave != 255 && slave != Registers[0x50] && slave != Registers[0xF0]) continue;
-                byte[] reply = Handle(request.Skip(1).Take(request.Length - 3).ToArray());
-                var answer = new List<byte> { slave };
-                answer.AddRange(reply);
-                answer.AddRange(Crc(answer.ToArray()));
-                stream.Write(answer.ToArray(), 0, answer.Count);
+                byte[] answer = AnswerRtu(request);
+                if (answer == null) continue;
+                stream.Write(answer, 0, answer.Length);
                 stream.Flush();
             }
+        }
+
+        /// <summary>The reply frame to one RTU request, or null where a device stays silent.</summary>
+        byte[] AnswerRtu(byte[] request)
+        {
+            if (request.Length < 4 || !CrcMatches(request)) return null;
+            byte slave = request[0];
+            if (slave != 0 && slave != 255 && slave != Registers[0x50] && slave != Registers[0xF0]) return null;
+            byte[] reply = Handle(request.Skip(1).Take(request.Length - 3).ToArray());
+            var answer = new List<byte> { slave };
+            answer.AddRange(reply);
+            answer.AddRange(Crc(answer.ToArray()));
+            return answer.ToArray();
         }
 
         public static byte[] Crc(byte[] data)
