@@ -17,6 +17,7 @@ namespace RalraRia
             this.menuConfig = new System.Windows.Forms.ToolStripMenuItem();
             this.menuProducts = new System.Windows.Forms.ToolStripMenuItem();
             this.menuDebug = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuAutoSave = new System.Windows.Forms.ToolStripMenuItem();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabNet = new System.Windows.Forms.TabPage();
@@ -41,7 +42,10 @@ namespace RalraRia
             this.menuDebug.Text = "调试模式";
             this.menuDebug.CheckOnClick = true;
             this.menuDebug.Click += new System.EventHandler(this.menuDebug_Click);
-            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.menuConfig, this.menuProducts, this.menuDebug });
+            this.menuAutoSave.Text = "自动保存";
+            this.menuAutoSave.CheckOnClick = true;
+            this.menuAutoSave.Click += new System.EventHandler(this.menuAutoSave_Click);
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.menuConfig, this.menuProducts, this.menuDebug, this.menuAutoSave });
             //
             // tabNet: Modbus TCP
             //
@@ -119,6 +123,7 @@ namespace RalraRia
         private System.Windows.Forms.ToolStripMenuItem menuConfig;
         private System.Windows.Forms.ToolStripMenuItem menuProducts;
         private System.Windows.Forms.ToolStripMenuItem menuDebug;
+        private System.Windows.Forms.ToolStripMenuItem menuAutoSave;
         public System.Windows.Forms.GroupBox groupBox4;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabNet;

@@ -159,6 +159,11 @@ namespace RalraRia
             GlobalVars.IsDebugMode = menuDebug.Checked;
         }
 
+        private void menuAutoSave_Click(object sender, EventArgs e)
+        {
+            ZalneZa.IsAutoSave = menuAutoSave.Checked;
+        }
+
         public FrmBase OpenScreen(Type screen)
         {
             var frm = (FrmBase)Activator.CreateInstance(screen);

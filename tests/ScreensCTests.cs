@@ -103,6 +103,27 @@ namespace RalraRia.Tests
             }
         }
         [Fact]
+        public void AutoSaveMenu_SavesRowsOfTheScreenToFile()
+        {
+            using (var sim = new Sim())
+            {
+                sim.Device.Registers[0] = 5000;      // 1路: half of range 10
+                using (var main = sim.Connect())
+                {
+                    Sim.Field<ToolStripMenuItem>(main, "menuAutoSave").PerformClick();
+                    var frm = main.OpenScreen(typeof(Frm40244));
+                    frm.txtNumber.Text = "T" + Process.GetCurrentProcess().Id;
+                    Assert.True(Sim.WaitFor(() => File.Exists(frm.labPath.Text)));
+                    Sim.Field<ToolStripMenuItem>(main, "menuAutoSave").PerformClick();
+                    Assert.Contains("\t" + frm.txtNumber.Text + "\t", File.ReadAllText(frm.labPath.Text, System.Text.Encoding.GetEncoding("gb2312")));
+                    Assert.Contains("自动数据记录", frm.labPath.Text);
+                    frm.Close();
+                    Sim.Click(main, "btnOpen");
+                }
+            }
+        }
+
+        [Fact]
         public void Frm40064A_ClearEnergy_WritesZeroOverTcp()
         {
             using (var sim = new Sim())
