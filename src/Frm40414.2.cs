@@ -6,8 +6,6 @@ using System.Threading.Tasks;
 using RalraRia.Modbus;
 using System.Management;
 using System.Windows.Forms;
-using RalraRia.DALL;
-using RalraRia.Model;
 
 namespace RalraRia
 {
@@ -343,7 +341,7 @@ namespace RalraRia
                                             // 77 to 100. At this point the boxes still hold the
                                             // previous read, because they are refreshed by the
                                             // loop further down.
-                                            for (int ii = 0; ii < 24; ii++)//赋值
+                                            for (int ii = 0; ii < 24 && ii + 81 < AddrMatches.Count; ii++)//赋值
                                             {
                                                 AddrMatches[ii+81].Value = ShowTextBoxes[ii + 77].Text;
                                             }
@@ -438,7 +436,7 @@ namespace RalraRia
                                     {
                                         Invoke(new Action(() =>
                                         {
-                                            for (int ii = 0; ii < 24; ii++)//赋值
+                                            for (int ii = 0; ii < 24 && ii + 81 < AddrMatches.Count; ii++)//赋值
                                             {
                                                 AddrMatches[ii + 81].Value = ShowTextBoxes[ii + 77].Text;
                                             }

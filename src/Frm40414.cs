@@ -7,7 +7,6 @@ using RalraRia.Modbus;
 using RalraRia.Business;
 using System.Threading;
 using System.Threading.Tasks;
-using SysWinForm;
 
 namespace RalraRia
 {
@@ -449,7 +448,7 @@ for (int i = 0; i < 45; i++)
 ShowTextBoxes[i + 32].Text = Calc(i + 36, message[i + 36]);
 }
                     // 赋值
-                    for (int i = 0; i < ShowTextBoxes.Count; i++)
+                    for (int i = 0; i < ShowTextBoxes.Count && i + 4 < AddrMatches.Count; i++)
                     {
                         // AddrMatches holds four header entries (model name, product number,
                         // voltage range, current range) ahead of the measured values, so box i
