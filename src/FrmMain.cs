@@ -41,6 +41,7 @@ namespace RalraRia
             typeof(Frm44062),
             typeof(Frm40034),
             typeof(Frm44023D),
+            typeof(Frm40414),
         };
 
         public SerialPort Port;
