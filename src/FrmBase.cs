@@ -23,8 +23,8 @@ using Timer = System.Timers.Timer;
 namespace RalraRia;
 
 /// <summary>
-/// Screen for one product. It shows 71 readings scaled by two ranges, writes the ranges to the
-/// device, and saves rows by hand or on a timer.
+/// Screen for one product. It shows the readings its product requests scaled by two ranges, writes
+/// the ranges to the device, and saves rows by hand or on a timer.
 /// </summary>
 public class FrmBase : Form
 {
@@ -344,9 +344,9 @@ public class FrmBase : Form
     public virtual void GetDataEvent(ushort[] message)
     {
         #region 数据校验
-        // Any reply that is not exactly 71 registers counts as one error and is neither shown nor
-        // saved.
-        if (message == null || message.Length == 0 || message.Length != 71)
+        // Any reply that is not exactly the registers the product requested (range 1, plus range 2
+        // when MuAddr is on) counts as one error and is neither shown nor saved.
+        if (message == null || message.Length == 0 || message.Length != MyProduct.AddrLength1 + (MyProduct.MuAddr ? MyProduct.AddrLength2 : 0))
         {
             MyProduct.ErrCount++;
             return;
@@ -361,8 +361,8 @@ public class FrmBase : Form
             bool isNetPage = currentTabType != null && currentTabType.Name == "tabNet";
             bool isSerialPage = currentTabType != null && currentTabType.Name == "tab1";
 
-            // The label shows the expected reply size in bytes. Over the network that is 71
-            // registers at 2 bytes each plus 9 header bytes, 71*2+9 = 151; over serial it is 5
+            // The label shows the expected reply size in bytes. Over the network that is 2 bytes
+            // a register plus 9 header bytes, 71*2+9 = 151 for 71 registers; over serial it is 5
             // framing bytes instead, 71*2+5 = 147.
             if (isNetPage)
             {
@@ -381,8 +381,8 @@ public class FrmBase : Form
         // SaveList runs.
         Invoke(new Action(() =>
         {
-            // Each box takes the reading with the same index, so there must be no more than 71
-            // boxes. Readings past the last box are saved but not shown.
+            // Each box takes the reading with the same index, so there must be no more boxes than
+            // readings. Readings past the last box are saved but not shown.
             for (var i = 0; i < ShowTextBoxes.Count; i++) ShowTextBoxes[i].Text = Calc(i, message[i]);
             MyProduct.ReadCount++;
             labErrCount.Text = MyProduct.ErrCount.ToString();
