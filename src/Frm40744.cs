@@ -1,14 +1,9 @@
-using Modbus.Device;
-using nulldriver;
-using NullDriver.Driver;
-using NullDriver.Instrument_Model;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using RalraRia.Business;
-using RalraRia.DL;
 using RalraRia.Modbus;
 
 namespace RalraRia

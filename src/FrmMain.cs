@@ -37,6 +37,7 @@ namespace RalraRia
             typeof(Frm44043D),
             typeof(Frm84061D),
             typeof(Frm70414H),
+            typeof(Frm40744),
         };
 
         public SerialPort Port;
