@@ -42,6 +42,7 @@ namespace RalraRia
             typeof(Frm40034),
             typeof(Frm44023D),
             typeof(Frm40414),
+            typeof(Frm40744),
         };
 
         public SerialPort Port;
