@@ -33,6 +33,7 @@ namespace RalraRia
             this.labStatus = new System.Windows.Forms.Label();
             this.labProduct = new System.Windows.Forms.Label();
             this.labBytes = new System.Windows.Forms.Label();
+            this.txtLog = new System.Windows.Forms.RichTextBox();
             //
             // menuStrip1
             //
@@ -58,11 +59,11 @@ namespace RalraRia
             this.txtPort.Size = new System.Drawing.Size(50, 21);
             this.txtPort.Text = "502";
             this.rbClient.Location = new System.Drawing.Point(180, 8);
-            this.rbClient.AutoSize = true;
+            this.rbClient.Size = new System.Drawing.Size(80, 21);
             this.rbClient.Text = "客户端";
             this.rbClient.Checked = true;
-            this.rbServer.Location = new System.Drawing.Point(270, 8);
-            this.rbServer.AutoSize = true;
+            this.rbServer.Location = new System.Drawing.Point(262, 8);
+            this.rbServer.Size = new System.Drawing.Size(70, 21);
             this.rbServer.Text = "服务器";
             this.tabNet.Controls.AddRange(new System.Windows.Forms.Control[] { this.txtIp, this.txtPort, this.rbClient, this.rbServer });
             //
@@ -108,9 +109,17 @@ namespace RalraRia
             this.groupBox4.Height = 84;
             this.groupBox4.Text = "连接";
             //
+            // txtLog: frames sent and received (LogHelper)
+            //
+            this.txtLog.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.txtLog.Height = 150;
+            this.txtLog.Name = "txtLog";
+            this.txtLog.ReadOnly = true;
+            //
             // FrmMain
             //
             this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.Controls.Add(this.txtLog);
             this.Controls.Add(this.groupBox4);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
@@ -139,5 +148,6 @@ namespace RalraRia
         private System.Windows.Forms.Label labStatus;
         private System.Windows.Forms.Label labProduct;
         private System.Windows.Forms.Label labBytes;
+        private System.Windows.Forms.RichTextBox txtLog;
     }
 }

@@ -4,6 +4,7 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using Modbus;
 using PrinoNia.Modbus;
+using RalraRia.Business;
 
 namespace RalraRia
 {
@@ -54,6 +55,7 @@ namespace RalraRia
         public FrmMain()
         {
             InitializeComponent();
+            LogHelper.txtLog = txtLog;
             cboPort.Items.AddRange(SerialPort.GetPortNames());
             foreach (Type screen in Screens)
                 menuProducts.DropDownItems.Add(screen.Name.Substring(3), null, (s, e) => OpenScreen(screen));

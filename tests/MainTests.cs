@@ -31,6 +31,8 @@ namespace RalraRia.Tests
                 Assert.Equal(1, ZalneZa.StatusFlag);
                 Assert.Equal("ZH0039", ZalneZa.CurProduct.ModelName);
                 Assert.Equal(Color.Green, Sim.Field<Label>(main, "labStatus").BackColor);
+                var log = Sim.Field<RichTextBox>(main, "txtLog");
+                Assert.True(Sim.WaitFor(() => log.Text.Contains("06 FF 03 00 52 00 07") && log.Text.Contains("]<==")));
                 Sim.Click(main, "btnOpen");
                 Assert.False(ZalneZa.IsConnect);
             }

@@ -18,6 +18,8 @@ namespace RalraRia.Tests
                 {
                     Assert.True(Sim.WaitFor(() => frm.AddrMatches[4].Value == "5"));
                     Assert.Equal("10", frm.AddrMatches[16].Value);
+                    Assert.True(Sim.WaitFor(() => Sim.Field<TextBox>(frm, "txtLine1").Text == "5"));
+                    Assert.Equal("10", Sim.Field<TextBox>(frm, "txtLine13").Text);
                     Assert.NotEqual("0", Sim.Field<Label>(frm, "labReadCount").Text);
 
                     Sim.Field<TextBox>(frm, "txtRange1").Text = "220";
