@@ -47,9 +47,9 @@ namespace RalraRia.Business
                     // append cannot bring down the UI thread.
                     try
                     {
-                        // The "hh" format is a 12-hour clock with no AM/PM, so 01:00 and 13:00
-                        // look the same in the log.
-                        txtLog.AppendText("[" + DateTime.Now.ToString("hh:mm:ss") + "]" + txtArrow + txt + "\r\n\r\n");
+                        // The "HH" format is a 24-hour clock, so 01:00 and 13:00 look different
+                        // in the log.
+                        txtLog.AppendText("[" + DateTime.Now.ToString("HH:mm:ss") + "]" + txtArrow + txt + "\r\n\r\n");
                         // Caps the box: once it passes 10000 characters only the last 5000 are
                         // kept, which keeps the newest entries.
                         if (txtLog.Text.Length > 10000)
@@ -90,7 +90,7 @@ namespace RalraRia.Business
                 {
                     try
                     {
-                        txtLog.AppendText("[" + DateTime.Now.ToString("hh:mm:ss") + "]" + txtArrow + txt + "\r\n\r\n");
+                        txtLog.AppendText("[" + DateTime.Now.ToString("HH:mm:ss") + "]" + txtArrow + txt + "\r\n\r\n");
                         if (txtLog.Text.Length > 10000)
                         {
                             txtLog.Text = subRight(txtLog.Text);
@@ -116,7 +116,7 @@ namespace RalraRia.Business
                 txtArrow = isSend ? "==>" : "<==";
                 txtLog.FindForm().BeginInvoke(new Action(() =>
                 {
-                    txtLog.AppendText("[" + DateTime.Now.ToString("hh:mm:ss") + "]" + txtArrow + log + "\r\n\r\n");
+                    txtLog.AppendText("[" + DateTime.Now.ToString("HH:mm:ss") + "]" + txtArrow + log + "\r\n\r\n");
                     if (txtLog.Text.Length > 10000)
                     {
                         txtLog.Text = subRight(txtLog.Text);
