@@ -122,6 +122,8 @@ namespace RalraRia.Business
 
         private System.Timers.Timer _timer;
 
+        private readonly object _pollLock = new object();
+
         /// <summary>
         /// 启动定时读取数据
         /// </summary>
@@ -140,15 +142,26 @@ namespace RalraRia.Business
 
         /// <summary>
         /// Runs on a thread-pool thread; handlers must marshal to the UI themselves. If one read
-        /// takes longer than 800 ms, the next tick can overlap it.
+        /// takes longer than 800 ms, the next tick is skipped.
         /// </summary>
         private void OnTimedEvent(Object source, ElapsedEventArgs e)
         {
-            var list = GetList();
-            // Handlers also receive null when no driver exists or when no flag pattern matches.
-            if (this.GetDataEvent != null)
+            if (!System.Threading.Monitor.TryEnter(_pollLock))
             {
-                this.GetDataEvent(list);
+                return;
+            }
+            try
+            {
+                var list = GetList();
+                // Handlers also receive null when no driver exists or when no flag pattern matches.
+                if (this.GetDataEvent != null)
+                {
+                    this.GetDataEvent(list);
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(_pollLock);
             }
         }
 
@@ -179,8 +192,8 @@ namespace RalraRia.Business
                     }
                     var arr2 = driver.GetData(SlaveId, BeginAddr2, AddrLength2, Ip, Port);
 
-                    // Only the two-range case tolerates a failed read, returning whichever part
-                    // arrived, so positions shift when range 1 is missing.
+                    // Only the two-range case tolerates a failed read, returning range 1 alone
+                    // when range 2 fails; without range 1 nothing is returned.
                     if (arr1 != null&& arr2 != null)
                     {
                         arr = arr1.Concat(arr2).ToArray();
@@ -188,10 +201,6 @@ namespace RalraRia.Business
                     else if(arr1 != null)
                     {
                         arr = arr1;
-                    }
-                    else if (arr2 != null)
-                    {
-                        arr = arr2;
                     }
 
                 }
