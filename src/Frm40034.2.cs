@@ -1894,9 +1894,17 @@ namespace RalraRia
                 int[] dataArray = new int[6];
                 // Manual mode sends up to three bytes from the hex text, two digits each. Missing
                 // pairs become 0, so "6C" sends 0x6C 0x00 0x00.
-                dataArray[3] = Convert.ToInt32(hexData.Substring(0, Math.Min(2, hexData.Length)), 16);
-                dataArray[4] = hexData.Length > 2 ? Convert.ToInt32(hexData.Substring(2, 2), 16) : 0;
-                dataArray[5] = hexData.Length > 4 ? Convert.ToInt32(hexData.Substring(4, 2), 16) : 0;
+                try
+                {
+                    dataArray[3] = Convert.ToInt32(hexData.Substring(0, Math.Min(2, hexData.Length)), 16);
+                    dataArray[4] = hexData.Length > 2 ? Convert.ToInt32(hexData.Substring(2, 2), 16) : 0;
+                    dataArray[5] = hexData.Length > 4 ? Convert.ToInt32(hexData.Substring(4, 2), 16) : 0;
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("请输入有效的16进制数");
+                    return;
+                }
                 SendList.Add((byte)dataArray[3]);
                 SendList.Add((byte)dataArray[4]);
                 SendList.Add((byte)dataArray[5]);
