@@ -208,13 +208,19 @@ namespace RalraRia
 
 
                     // AddrMatches starts with four fixed header entries (model, number, voltage
-                    // range, current range), so box i maps to entry i+4. The Count check stops
-                    // extra boxes from overrunning the 54 entries made in Init.
+                    // range, current range), so boxes 0..5 map to entries 4..9. Init makes no
+                    // entries for the currents in boxes 6..11, so later boxes map to entry i-2.
+                    // The Count check stops extra boxes from overrunning the 54 entries made in Init.
                     for (int i = 0; i < ShowTextBoxes.Count; i++)
                     {
-                        if (i + 4 < AddrMatches.Count)
+                        if (i >= 6 && i < 12)
                         {
-                            AddrMatches[i + 4].Value = ShowTextBoxes[i].Text;
+                            continue;
+                        }
+                        int idx = i < 6 ? i + 4 : i - 2;
+                        if (idx < AddrMatches.Count)
+                        {
+                            AddrMatches[idx].Value = ShowTextBoxes[i].Text;
                         }
                     }
 
