@@ -579,12 +579,15 @@ namespace RalraRia
             bb[0] = "00"; bb[1] = "00"; bb[2] = "00"; bb[3] = "00";
 
             // The index picks which displayed value is compared against 0.7071. It must point at a
-            // box whose text parses as a number, because double.Parse below throws otherwise.
-            // Txt_Phase must likewise hold an integer for int.Parse.
+            // box whose text parses as a number, otherwise nothing is sent.
+            // Txt_Phase must likewise hold an integer.
             if (int.TryParse(textBox1.Text, out int index) && index >= 0 && index < ShowTextBoxes.Count)
             {
-                int Phase = int.Parse(Txt_Phase.Text);
-                double PhaseV = double.Parse(ShowTextBoxes[index].Text);
+                if (!int.TryParse(Txt_Phase.Text, out int Phase) || !double.TryParse(ShowTextBoxes[index].Text, out double PhaseV))
+                {
+                    MessageBox.Show("请输入有效数字");
+                    return;
+                }
 
                 if (PhaseV > 0.7071)
                 {
