@@ -128,8 +128,15 @@ namespace RalraRia
                                 else
                                 {
                                     // Below the midpoint the steps are added to 24 instead. For
-                                    // example, 0.4991 gives 24 + 4 = 28.
-                                    PFtest[0] = (byte)(24 + Math.Round(((0.5 - ChaAddX) / 0.00045) * 2));
+                                    // example, 0.4991 gives 24 + 4 = 28. A code past 255 has no
+                                    // byte, so that channel is not sent.
+                                    double tmpeB = 24 + Math.Round(((0.5 - ChaAddX) / 0.00045) * 2);
+                                    if (tmpeB > byte.MaxValue)
+                                    {
+                                        MessageBox.Show($"第{i}路相位值超出范围");
+                                        continue;
+                                    }
+                                    PFtest[0] = (byte)tmpeB;
                                 }
 
                                 // The byte sent is always even: an odd result is lowered by one,
