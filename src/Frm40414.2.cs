@@ -19,9 +19,13 @@ namespace RalraRia
         private async void 自动与手动相位校准(object sender, EventArgs e)
         {
             string[] PFtest = new string[3];
-            // checkoutsendtxt picks the channel. int.Parse throws on empty or non-numeric text,
-            // and that happens before anything is sent.
-            int num = int.Parse(checkoutsendtxt.Text);
+            // checkoutsendtxt picks the channel. Empty or non-numeric text shows a message and
+            // returns before anything is sent.
+            if (!int.TryParse(checkoutsendtxt.Text, out int num))
+            {
+                MessageBox.Show("请输入有效的数字");
+                return;
+            }
             // The reading for channel num sits in the text box at offset 53 + num, so num 0 reads
             // box 53.
             string PFreceive = ShowTextBoxes[53 + num].Text;
@@ -44,6 +48,7 @@ namespace RalraRia
                 else
                 {
                     MessageBox.Show("请输入有效的数字");
+                    return;
                 }
                 // Trailing byte of the frame. The CRC computed next covers every byte added so
                 // far, so nothing may be appended after this line.
@@ -145,13 +150,14 @@ namespace RalraRia
                     sendData.Add(0x2A);               //要写的地址高位
                     byte aaa = (byte)(0x40 + num);
                     sendData.Add(aaa);               //要写的地址低位
-                    if (byte.TryParse(Txt_Phase.Text, out byte cc))
+                    if (byte.TryParse(PFtest[0] ?? Txt_Phase.Text, out byte cc))
                     {
                         sendData.Add(cc);
                     }
                     else
                     {
                         MessageBox.Show("请输入有效的数字");
+                        return;
                     }
                     sendData.Add(0x53);               //补7位A偏
                     // 进行CRC16校验
@@ -321,12 +327,13 @@ namespace RalraRia
                                 // 57 = 6-byte TCP header + address + function + byte count + 48
                                 // data bytes.
                                 byte[] response1 = await ZalneZa.driver.DebugCmd(sendData.ToArray(), MyProduct.SlaveId, 57);
-                                ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response1.Length.ToString());
+                                ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response1?.Length ?? 0).ToString());
                                 // 提取所需的数据部分
                                 byte[] validData1 = new byte[48];
                                 // Data starts at offset 9, after the 6 header bytes and the
                                 // address, function and byte-count bytes.
-                                Array.Copy(response1, 9, validData1, 0, 48);
+                                if (response1 != null && response1.Length == 57)
+                                    Array.Copy(response1, 9, validData1, 0, 48);
                                 await Task.Delay(50); // 延时50毫秒
                                 // Only a reply of exactly the expected length counts as a good
                                 // read. Any other length increments ErrCount and ends the method
@@ -339,8 +346,8 @@ namespace RalraRia
                                         {
                                             // AddrMatches 81 to 104 are filled from ShowTextBoxes
                                             // 77 to 100. At this point the boxes still hold the
-                                            // previous read, because they are refreshed by the
-                                            // loop further down.
+                                            // previous read; the loop further down stores the
+                                            // new values once the boxes are refreshed.
                                             for (int ii = 0; ii < 24 && ii + 81 < AddrMatches.Count; ii++)//赋值
                                             {
                                                 AddrMatches[ii+81].Value = ShowTextBoxes[ii + 77].Text;
@@ -400,6 +407,7 @@ namespace RalraRia
                                             // 显示后12个数据（12到23索引）的值
                                             ShowTextBoxes[ccV_ZIndex].Text = ((rawValue / 10000.0f) * range).ToString("F4");
                                         }
+                                        if (ccV_ZIndex + 4 < AddrMatches.Count) AddrMatches[ccV_ZIndex + 4].Value = ShowTextBoxes[ccV_ZIndex].Text;
                                     }
 
                                 }
@@ -423,12 +431,13 @@ namespace RalraRia
                                 // bytes.
                                 byte[] response1 = await ZalneZa.driver.DebugCmd(sendData.ToArray(), MyProduct.SlaveId, 53);
                                 await Task.Delay(50); // 延时50毫秒
-                                ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response1.Length.ToString());
+                                ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response1?.Length ?? 0).ToString());
                                 // 提取所需的数据部分
                                 byte[] validData = new byte[48]; // 对应0到47的数据字节
                                 // Offset 3 skips the address, function and byte-count bytes. The
                                 // trailing CRC bytes are not copied.
-                                Array.Copy(response1, 3, validData, 0, 48);
+                                if (response1 != null && response1.Length == 53)
+                                    Array.Copy(response1, 3, validData, 0, 48);
                                 if (response1 != null && response1.Length == 53)
                                 {
                                     // 使用Invoke确保在UI线程中执行代码  
@@ -485,6 +494,7 @@ namespace RalraRia
                                         // 显示后12个数据（12到23索引）的值
                                         ShowTextBoxes[ccV_ZIndex].Text = ((rawValue / 10000.0f) * range).ToString("F4");
                                     }
+                                    if (ccV_ZIndex + 4 < AddrMatches.Count) AddrMatches[ccV_ZIndex + 4].Value = ShowTextBoxes[ccV_ZIndex].Text;
                                 }
                             }
                         }
