@@ -512,10 +512,10 @@ range2 = int.TryParse(txtRange2.Text, out range2) ? range2 : 0;
             }
             if (id >= 28 && id < 36)
             {
-                // Energy is not divided by 10000 and is not sign-extended. The product is in int
-                // arithmetic before the float divide, so large ranges can overflow. Example: item
+                // Energy is not divided by 10000 and is not sign-extended. The product is in long
+                // arithmetic before the float divide, so large ranges stay exact. Example: item
                 // 65535 with ranges 100 and 400 exceeds int.MaxValue.
-                value = (item * range1 * range2 / 3600000f).ToString();
+                value = (item * (long)range1 * range2 / 3600000f).ToString();
             }
             // P ，有功功率
             if (id >= 36 && id < 48)
