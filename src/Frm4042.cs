@@ -458,7 +458,7 @@ namespace RalraRia
             }
             if (id >= 53 && id < 56)
             {
-                value = ((item / 10000f) * range1).ToString();
+                value = ((item / 10000f) * range2).ToString();
             }
             if (id >= 56 && id < 59)
             {
@@ -650,10 +650,10 @@ namespace RalraRia
             {
                 //判断单路校准的参数是否输入信号值
                 string txt = "";
-                // The match is case-sensitive on lowercase text. A two-character code gets its
+                // The match ignores case. A two-character code gets its
                 // data computed from the current reading and the range. A code with "4000"
                 // appended is split into the code and the fixed data "4000".
-                switch (checkoutsendtxt.Text)
+                switch (checkoutsendtxt.Text.ToLower())
                 {
                     case "6c":
                         txt = VItoverifyhex(ShowTextBoxes[0].Text, txtRange1.Text);
@@ -725,9 +725,14 @@ namespace RalraRia
                 {
                     itemHiByte.Add((byte)number);
                 }
+                else if (int.TryParse(checkoutsendtxt.Text, System.Globalization.NumberStyles.HexNumber, null, out number))
+                {
+                    itemHiByte.Add((byte)number);
+                }
                 else
                 {
                     MessageBox.Show("请输入1-12之间的数字");
+                    return;
                 }
                 // The CRC covers only the first four bytes. The three calibration bytes are
                 // appended after the CRC.
