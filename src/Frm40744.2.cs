@@ -19,7 +19,11 @@ namespace RalraRia
             string[] PFtest = new string[3];
             // p selects the meter channel. It picks the reading text box at 53 + p and the
             // sub-command byte 64 + p, so p = 1 reads ShowTextBoxes[54] and sends 65 (0x41).
-            int p = int.Parse(checkoutsendtxt.Text);
+            if (!int.TryParse(checkoutsendtxt.Text, out int p) || p < 1 || p > 12)
+            {
+                MessageBox.Show("请输入1-12之间的数字");
+                return;
+            }
             var gl = ShowTextBoxes[53 + p].Text;
             // When checked, the phase value typed into Txt_Phase is sent once. Otherwise the
             // automatic branch runs for 12 rounds, sending one frame per round.
@@ -32,8 +36,8 @@ namespace RalraRia
                 byte byte_8 = (byte)(64 + p);
                 bytes.Add(byte_8);
 
-                // If the phase text does not parse as a byte (0–255), a message is shown and the
-                // frame is sent without the value byte.
+                // If the phase text does not parse as a byte (0–255), a message is shown and no
+                // frame is sent.
                 if (byte.TryParse(this.Txt_Phase.Text, out byte byte0))
                 {
                     bytes.Add(byte0);
@@ -41,6 +45,7 @@ namespace RalraRia
                 else
                 {
                     MessageBox.Show("请输入有效的数字");
+                    return;
                 }
 
                 bytes.Add(0x53);
@@ -77,6 +82,7 @@ namespace RalraRia
                                     if (double.TryParse(this.txtRange1.Text, out double zdl1) && double.TryParse(this.txtRange2.Text, out double zdl2))
                                     {
                                         double div = (result1 / (zdl1 * zdl2));
+                                        result1 = div;
                                     }
                                     else
                                     {
@@ -134,13 +140,14 @@ namespace RalraRia
                     byte byte_8 = (byte)(64 + p);
                     bytes.Add(byte_8);
 
-                    if (byte.TryParse(this.Txt_Phase.Text, out byte byte0))
+                    if (byte.TryParse(PFtest[0] ?? this.Txt_Phase.Text, out byte byte0))
                     {
                         bytes.Add(byte0);
                     }
                     else
                     {
                         MessageBox.Show("请输入有效的数字");
+                        return;
                     }
 
                     bytes.Add(0x53);
