@@ -373,11 +373,11 @@ namespace RalraRia
                     // 33..48, so box index and register index differ by 16 from here on.
                     for (int i = 0; i < 16; i++)
                     {
-                        // The product h*65536+l is computed in int; a high word of 32768 or more
-                        // exceeds int.MaxValue and wraps negative.
+                        // The product h*65536+l is computed in uint, so any high word up to 65535
+                        // stays in range.
                         UInt16 h = message[i * 2 + 33];
                         UInt16 l = message[i * 2 + 34];
-                        var value = (h * 65536 + l) / 1000f;
+                        var value = ((uint)h * 65536u + l) / 1000f;
                         ShowTextBoxes[i + 33].Text = value.ToString();
                     }
                     // Registers 65..103 map to text boxes 49..87; Calc receives the register index
