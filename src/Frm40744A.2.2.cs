@@ -475,9 +475,14 @@ namespace RalraRia
         private async void 自动与手动相位校准(object sender, EventArgs e)
         {
             string[] PFtest = new string[3];
-            // int.Parse throws on an empty or non-numeric channel box. The channel also selects
+            // An empty or non-numeric channel box is rejected. The channel also selects
             // textbox 53+c, so c must be 1..12 to stay within the angle and harmonic block.
-            int c = int.Parse(this.checkoutsendtxt.Text);
+            int c;
+            if (!int.TryParse(this.checkoutsendtxt.Text, out c) || c < 1 || c > 12)
+            {
+                MessageBox.Show("请输入1-12之间的数字");
+                return;
+            }
             string aa = ShowTextBoxes[53 + c].Text;
 
             if (Check_Phase.Checked == true)
@@ -507,8 +512,8 @@ namespace RalraRia
             }
             else
             {
-                // The automatic path sends the same command twelve times; PFtest[0] is computed
-                // but is not put into the frame, which always carries Txt_Phase.
+                // The automatic path sends the same command twelve times; the frame carries
+                // PFtest[0] when it is computed, otherwise Txt_Phase.
                 for (int i = 0; i < 12; i++)
                 {
                     double texttest;
@@ -581,15 +586,15 @@ namespace RalraRia
                     byte b = (byte)(0x40 + c);
                     rbuf.Add(b);
                     byte phaseValue;
-                    // On bad input a message is shown, but the frame is still sent without the
-                    // phase byte.
-                    if (byte.TryParse(this.Txt_Phase.Text, out phaseValue))
+                    // On bad input a message is shown and nothing is sent.
+                    if (byte.TryParse(PFtest[0] ?? this.Txt_Phase.Text, out phaseValue))
                     {
                         rbuf.Add(phaseValue);
                     }
                     else
                     {
                         MessageBox.Show("请输入有效的数字");
+                        return;
                     }
                     rbuf.Add(0x53);
                     byte[] bb = RalraRia.Modbus.ModbusFunc.CRC16(rbuf.ToArray());
