@@ -13,8 +13,8 @@ namespace RalraRia
     public partial class Frm4223A : FrmBase
     {
         /// <summary>
-        /// Set to 1 by the relay pulse button. The next completed poll in GetDataEvent sends 脉冲设置
-        /// once and then clears it.
+        /// Set to 1 by the relay pulse button. The next completed poll in GetDataEvent clears it
+        /// and then sends 脉冲设置 once.
         /// </summary>
         private int relay = 0;
         /// <summary>
@@ -322,9 +322,9 @@ namespace RalraRia
                 // delays space the frames out on the shared link.
                 if (relay == 1)
                 {
+                    relay = 0;
                     await 脉冲设置(this, EventArgs.Empty);
                     await Task.Delay(100);
-                    relay = 0;
                 }
                 // While 参数设置标志 is still running its own sequence, canshu is 1. A poll that
                 // completes in that window sends the same six writes again.
@@ -526,7 +526,7 @@ namespace RalraRia
                     default:
                         // A manual entry is split into a 6-digit factor and the channel code. The
                         // factor must be valid hex, or Convert.ToByte throws below.
-                        VRfreverify = checkoutsendtxt.Text.Substring(2, 6);
+                        VRfreverify = checkoutsendtxt.Text.Length == 8 ? checkoutsendtxt.Text.Substring(2, 6) : "0";
                         checkoutsendtxt.Text = checkoutsendtxt.Text.Substring(0, 2);
                         break;
                 }
@@ -552,6 +552,7 @@ namespace RalraRia
                     else
                     {
                         MessageBox.Show("路数错误");
+                        return;
                     }
                     // The CRC covers only slave, 0xCE, 0x1A and the channel. The three factor
                     // bytes are appended after the CRC, so this order must be kept.
@@ -582,9 +583,11 @@ namespace RalraRia
             // n starts at Ignore (5), so readings within ±10% but outside the tolerance band go
             // straight to the calculation.
             n = 5;
-            // double.Parse throws on empty or non-numeric text. 单路校准 does not catch this.
-            double VIsaddfif1 = double.Parse(VIvalue);
-            double VRating1 = double.Parse(VRating);
+            // Empty or non-numeric text returns "0", which 单路校准 reports as a failed check.
+            if (!double.TryParse(VIvalue, out double VIsaddfif1) || !double.TryParse(VRating, out double VRating1))
+            {
+                return "0";
+            }
 
             if (VIsaddfif1 < 0.9 * VRating1)
             {
@@ -610,6 +613,10 @@ namespace RalraRia
             // A reading of 0 makes the division infinite. The cast result is then not a usable
             // factor.
             hexValue = (long)(VRating1 / VIsaddfif1 * 0.5 * 32768.0 * 256.0);
+            if (hexValue <= 0 || hexValue > 0xFFFFFF)
+            {
+                return "0";
+            }
             return hexValue.ToString("X");
         }
 
@@ -770,8 +777,8 @@ namespace RalraRia
                             value.Add((byte)0x2d);
 
                             // A 16-bit value is sent high byte first. Example: 1125 becomes 0x04
-                            // 0x65. If parsing fails, only the message is shown and the shorter
-                            // frame is still sent.
+                            // 0x65. If parsing fails, only the message is shown and no frame is
+                            // sent.
                             if (int.TryParse(ShowTextBoxes[13].Text, out int result))
                             {
                                 value.Add((byte)(result / 256));
@@ -780,6 +787,7 @@ namespace RalraRia
                             else
                             {
                                 MessageBox.Show("输入无效，请检查后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
                             }
                             byte[] data1 = await ZalneZa.driver.DebugCmd(value.ToArray(), MyProduct.SlaveId, 12);
                             ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(data1.Length.ToString());
@@ -798,6 +806,7 @@ namespace RalraRia
                             else
                             {
                                 MessageBox.Show("输入无效，请检查后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
                             }
                             byte[] crcAll = ModbusFunc.CRC16(value.ToArray());
                             value.AddRange(crcAll);
@@ -857,6 +866,7 @@ namespace RalraRia
                             else
                             {
                                 MessageBox.Show("输入无效，请检查后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
                             }
                             byte[] data1 = await ZalneZa.driver.DebugCmd(value.ToArray(), MyProduct.SlaveId, 12);
                             ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(data1.Length.ToString());
@@ -875,6 +885,7 @@ namespace RalraRia
                             else
                             {
                                 MessageBox.Show("输入无效，请检查后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
                             }
                             byte[] crcAll = ModbusFunc.CRC16(value.ToArray());
                             value.AddRange(crcAll);
@@ -934,6 +945,7 @@ namespace RalraRia
                             else
                             {
                                 MessageBox.Show("输入无效，请检查后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
                             }
                             byte[] data1 = await ZalneZa.driver.DebugCmd(value.ToArray(), MyProduct.SlaveId, 12);
                             ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(data1.Length.ToString());
@@ -952,6 +964,7 @@ namespace RalraRia
                             else
                             {
                                 MessageBox.Show("输入无效，请检查后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
                             }
                             byte[] crcAll = ModbusFunc.CRC16(value.ToArray());
                             value.AddRange(crcAll);
@@ -1010,6 +1023,7 @@ namespace RalraRia
                                 else
                                 {
                                     MessageBox.Show("输入无效，请检查后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    return;
                                 }
                             byte[] data1 = await ZalneZa.driver.DebugCmd(value.ToArray(), MyProduct.SlaveId, 12);
                             ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(data1.Length.ToString());
@@ -1030,6 +1044,7 @@ namespace RalraRia
                             else
                             {
                                 MessageBox.Show("输入无效，请检查后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
                             }
                             byte[] crcAll = ModbusFunc.CRC16(value.ToArray());
                             value.AddRange(crcAll);
@@ -1088,6 +1103,7 @@ namespace RalraRia
                             else
                             {
                                 MessageBox.Show("输入无效，请检查后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
                             }
                             byte[] data1 = await ZalneZa.driver.DebugCmd(value.ToArray(), MyProduct.SlaveId, 12);
                             ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(data1.Length.ToString());
@@ -1106,6 +1122,7 @@ namespace RalraRia
                             else
                             {
                                 MessageBox.Show("输入无效，请检查后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
                             }
                             byte[] crcAll = ModbusFunc.CRC16(value.ToArray());
                             value.AddRange(crcAll);
@@ -1177,8 +1194,9 @@ namespace RalraRia
                                 {
                                     MessageBox.Show("输入无效，请检查后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     // Clearing relay here has no effect on the current call. The
-                                    // caller sets relay to 0 after it returns anyway.
+                                    // caller has already set relay to 0 before the call.
                                     relay = 0;
+                                    return;
                                 }
                             }
                             byte[] data1 = await ZalneZa.driver.DebugCmd(value.ToArray(), MyProduct.SlaveId, 12);
@@ -1208,6 +1226,7 @@ namespace RalraRia
                                 {
                                     MessageBox.Show("输入无效，请检查后重试！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     relay = 0;
+                                    return;
                                 }
                             }
                             byte[] crcAll = ModbusFunc.CRC16(value.ToArray());
