@@ -301,15 +301,14 @@ if (currentTabPage != null)
                                         // can be shown with its sign; the uint-to-int step is left
                                         // to that helper.
                                         Int32 bbb = Fuc.Fuhao32(Convert.ToUInt32(result));
-                                        // Division by a float literal makes this float arithmetic,
-                                        // so the signed values carry fewer exact digits than the
-                                        // unsigned ones, which use double.
-                                        ShowTextBoxes[i + 10].Text = ((bbb / 100000.0f) * range).ToString("F5");
+                                        // Division by a double literal keeps this in double
+                                        // arithmetic, the same as the unsigned values.
+                                        ShowTextBoxes[i + 10].Text = ((bbb / 100000.0) * range).ToString("F5");
                                     }
                                     else
                                     {
                                         Int32 bbb = Fuc.Fuhao32(Convert.ToUInt32(result));
-                                        ShowTextBoxes[i + 10].Text = ((bbb / 100000.0f) * range).ToString();
+                                        ShowTextBoxes[i + 10].Text = ((bbb / 100000.0) * range).ToString();
                                     }
                                 }
                                 else if (Aange1 == 0)
@@ -317,27 +316,27 @@ if (currentTabPage != null)
                                     if (range >= 2 && range <= 9)
                                     {
                                         Int32 bbb = Fuc.Fuhao32(Convert.ToUInt32(result));
-                                        ShowTextBoxes[i + 10].Text = ((bbb / 100000.0f)).ToString("F5");
+                                        ShowTextBoxes[i + 10].Text = ((bbb / 100000.0)).ToString("F5");
                                     }
                                     else if (range >= 10 && range <= 99)
                                     {
                                         Int32 bbb = Fuc.Fuhao32(Convert.ToUInt32(result));
-                                        ShowTextBoxes[i + 10].Text = ((bbb / 10000.0f)).ToString("F4");
+                                        ShowTextBoxes[i + 10].Text = ((bbb / 10000.0)).ToString("F4");
                                     }
                                     else if (range >= 100 && range <= 999)
                                     {
                                         Int32 bbb = Fuc.Fuhao32(Convert.ToUInt32(result));
-                                        ShowTextBoxes[i + 10].Text = ((bbb / 1000.0f)).ToString("F3");
+                                        ShowTextBoxes[i + 10].Text = ((bbb / 1000.0)).ToString("F3");
                                     }
                                     else if (range >= 1000 && range <= 5000)
                                     {
                                         Int32 bbb = Fuc.Fuhao32(Convert.ToUInt32(result));
-                                        ShowTextBoxes[i + 10].Text = ((bbb / 100.00f)).ToString("F2");
+                                        ShowTextBoxes[i + 10].Text = ((bbb / 100.00)).ToString("F2");
                                     }
                                     else if (range > 5000)
                                     {
                                         Int32 bbb = Fuc.Fuhao32(Convert.ToUInt32(result));
-                                        ShowTextBoxes[i + 10].Text = ((bbb / 100000.0f)).ToString("F5");
+                                        ShowTextBoxes[i + 10].Text = ((bbb / 100000.0)).ToString("F5");
                                     }
                                 }
                             }
@@ -350,12 +349,12 @@ if (currentTabPage != null)
                                     if (range1 < 10)
                                     {
                                         Int32 bbb = Fuc.Fuhao32(Convert.ToUInt32(result));
-                                        ShowTextBoxes[i + 10].Text = ((bbb / 100000.0f) * range1).ToString("F5");
+                                        ShowTextBoxes[i + 10].Text = ((bbb / 100000.0) * range1).ToString("F5");
                                     }
                                     else
                                     {
                                         Int32 bbb = Fuc.Fuhao32(Convert.ToUInt32(result));
-                                        ShowTextBoxes[i + 10].Text = ((bbb / 100000.0f) * range1).ToString();
+                                        ShowTextBoxes[i + 10].Text = ((bbb / 100000.0) * range1).ToString();
                                     }
                                 }
                                 else if (Aange2 == 0)
@@ -363,27 +362,27 @@ if (currentTabPage != null)
                                     if (range1 >= 2 && range1 <= 9)
                                     {
                                         Int32 bbb = Fuc.Fuhao32(Convert.ToUInt32(result));
-                                        ShowTextBoxes[i + 10].Text = ((bbb / 100000.0f)).ToString("F5");
+                                        ShowTextBoxes[i + 10].Text = ((bbb / 100000.0)).ToString("F5");
                                     }
                                     else if (range1 >= 10 && range1 <= 99)
                                     {
                                         Int32 bbb = Fuc.Fuhao32(Convert.ToUInt32(result));
-                                        ShowTextBoxes[i + 10].Text = ((bbb / 10000.0f)).ToString("F4");
+                                        ShowTextBoxes[i + 10].Text = ((bbb / 10000.0)).ToString("F4");
                                     }
                                     else if (range1 >= 100 && range1 <= 999)
                                     {
                                         Int32 bbb = Fuc.Fuhao32(Convert.ToUInt32(result));
-                                        ShowTextBoxes[i + 10].Text = ((bbb / 1000.0f)).ToString("F3");
+                                        ShowTextBoxes[i + 10].Text = ((bbb / 1000.0)).ToString("F3");
                                     }
                                     else if (range1 >= 1000 && range1 <= 5000)
                                     {
                                         Int32 bbb = Fuc.Fuhao32(Convert.ToUInt32(result));
-                                        ShowTextBoxes[i + 10].Text = ((bbb / 100.00f)).ToString("F2");
+                                        ShowTextBoxes[i + 10].Text = ((bbb / 100.00)).ToString("F2");
                                     }
                                     else if (range1 > 5000)
                                     {
                                         Int32 bbb = Fuc.Fuhao32(Convert.ToUInt32(result));
-                                        ShowTextBoxes[i + 10].Text = ((bbb / 100000.0f)).ToString("F5");
+                                        ShowTextBoxes[i + 10].Text = ((bbb / 100000.0)).ToString("F5");
                                     }
                                 }
                             }
