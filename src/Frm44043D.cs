@@ -130,7 +130,8 @@ namespace RalraRia
             }
 
 
-            // Runs only on the first good reply, because 初始化 is incremented at its end.
+            // Runs on each good reply until both ranges read as 1 or more; 初始化 is then
+            // incremented at its end.
             if (初始化 < 1)
             {
                 this.Invoke(new Action(() =>
@@ -170,9 +171,12 @@ namespace RalraRia
                         Aange2 = 0;
                         txtRange2.Enabled = false;
                     }
-                    // Incremented even when neither range matched. A first poll with empty boxes
-                    // therefore leaves both modes at 0 for good.
-                    初始化++;
+                    // Incremented only once both ranges matched. A first poll with empty boxes
+                    // therefore leaves the modes to be chosen on a later poll.
+                    if (range >= 1 && range1 >= 1)
+                    {
+                        初始化++;
+                    }
                 }));
             }
             try
