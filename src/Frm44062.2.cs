@@ -246,9 +246,17 @@ namespace RalraRia
                 // The manual phase path reads checkoutsendtxt as up to three two-digit hex bytes.
                 // The text "181818" sends 0x18 three times, while a text of two characters or
                 // fewer sends zero for the last two bytes.
-                bytes[3] = Convert.ToInt32(hexString.Substring(0, Math.Min(2, hexString.Length)), 16);
-                bytes[4] = hexString.Length > 2 ? Convert.ToInt32(hexString.Substring(2, 2), 16) : 0;
-                bytes[5] = hexString.Length > 4 ? Convert.ToInt32(hexString.Substring(4, 2), 16) : 0;
+                try
+                {
+                    bytes[3] = Convert.ToInt32(hexString.Substring(0, Math.Min(2, hexString.Length)), 16);
+                    bytes[4] = hexString.Length > 2 ? Convert.ToInt32(hexString.Substring(2, 2), 16) : 0;
+                    bytes[5] = hexString.Length > 4 ? Convert.ToInt32(hexString.Substring(4, 2), 16) : 0;
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("请输入有效的16进制数", "提示");
+                    return;
+                }
                 by.Add((byte)bytes[3]);
                 by.Add((byte)bytes[4]);
                 by.Add((byte)bytes[5]);
@@ -363,7 +371,7 @@ namespace RalraRia
                     {
                         // aaa must hold at least four hex characters. "0", which VItoverifyhex
                         // returns for an in-tolerance reading, makes Substring throw, and the
-                        // empty catch then drops the command without notice.
+                        // catch then shows the error instead of sending the command.
                         byte by1 = byte.Parse(aaa.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
                         byte by2 = byte.Parse(aaa.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
                         by.Add(by1);
@@ -373,8 +381,9 @@ namespace RalraRia
                         byte[] ret = await ZalneZa.driver.DebugCmd(by.ToArray(), MyProduct.SlaveId, 6);
                         ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((ret.Length.ToString()));
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message, "提示");
                     }
                     finally
                     {
