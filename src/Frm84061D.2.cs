@@ -486,7 +486,7 @@ namespace RalraRia
                             var response =
                                 await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 33);
                             await Task.Delay(50);
-                            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+                            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
                             // The expected size is 7 MBAP bytes + function + byte count + 24 data
                             // bytes = 33. Any other size counts one error and skips display.
                             if (response == null || response.Length != 33)
@@ -561,7 +561,7 @@ namespace RalraRia
                             var response =
                                 await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 29);
                             await Task.Delay(50);
-                            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+                            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
                             // The expected size is address + function + byte count + 24 data bytes
                             // + 2 CRC = 29.
                             if (response == null || response.Length != 29)
@@ -645,7 +645,7 @@ namespace RalraRia
             data.AddRange(crc);
             var response =
                 await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 6);
-            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
         }
 
         /// <summary>
@@ -665,7 +665,7 @@ namespace RalraRia
             data.AddRange(crc);
             var response =
                 await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 6);
-            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
         }
 
         /// <summary>
@@ -686,7 +686,7 @@ namespace RalraRia
             data.AddRange(crc);
             var response =
                 await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 6);
-            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
         }
 
         private async void btn2_1_Click(object sender, EventArgs e)
@@ -702,7 +702,7 @@ namespace RalraRia
             data.AddRange(crc);
             var response =
                 await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 6);
-            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
         }
 
         private async void btn3_1_Click(object sender, EventArgs e)
@@ -718,7 +718,7 @@ namespace RalraRia
             data.AddRange(crc);
             var response =
                 await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 6);
-            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
         }
 
         private async void btn4_1_Click(object sender, EventArgs e)
@@ -734,7 +734,7 @@ namespace RalraRia
             data.AddRange(crc);
             var response =
                 await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 6);
-            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
         }
 
         private async void btn5_1_Click(object sender, EventArgs e)
@@ -750,7 +750,7 @@ namespace RalraRia
             data.AddRange(crc);
             var response =
                 await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 6);
-            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
         }
 
         private async void btn6_1_Click(object sender, EventArgs e)
@@ -766,7 +766,7 @@ namespace RalraRia
             data.AddRange(crc);
             var response =
                 await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 6);
-            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
         }
 
         /// <summary>
