@@ -122,9 +122,10 @@ public class FrmBase : Form
 
             GetTextBoxes();
             Init();
-            // Windows Forms timers reject an interval of zero or less, so SaveTimer must be
-            // positive here.
-            timer1.Interval = ZalneZa.SaveTimer;
+            // Windows Forms timers reject an interval of zero or less, so only a positive
+            // SaveTimer is applied here.
+            if (ZalneZa.SaveTimer > 0)
+                timer1.Interval = ZalneZa.SaveTimer;
             timer1.Enabled = true;
 
             // 根据配置自动开启保存
@@ -152,8 +153,7 @@ public class FrmBase : Form
 
     private void initTimer()
     {
-        // This timer runs alongside timer1, which also saves on its own tick while auto save is
-        // on.
+        // While this timer runs, timer1 skips its own save, so each interval writes one row.
         TimerSave = new Timer(ZalneZa.SaveTimer);
         // Hook up the Elapsed event for the timer. 
         TimerSave.Elapsed += OnTimedEvent;
@@ -479,21 +479,21 @@ public class FrmBase : Form
                 strbufer += item.Value + "\t";
             }
 
-            // The counter and path label change before the write, so a failed write still counts
-            // as a save.
-            SaveCount++;
-            Invoke(new Action(() =>
-            {
-                labSaveCount.Text = SaveCount.ToString();
-                labPath.Text = filename;
-            }));
-
             using (StreamWriter sw = new StreamWriter(filename, true, Encoding.GetEncoding("gb2312")))
             {
                 if (!hasCharsInFile)
                     sw.WriteLine(res);
                 sw.WriteLine(strbufer);
             }
+
+            // The counter and path label change after the write, so only a successful write
+            // counts as a save.
+            SaveCount++;
+            Invoke(new Action(() =>
+            {
+                labSaveCount.Text = SaveCount.ToString();
+                labPath.Text = filename;
+            }));
         }
         catch (Exception ex)
         {
@@ -530,6 +530,8 @@ public class FrmBase : Form
     {
         if (MyProduct != null)
             MyProduct.Stop();
+        TimerSave.Stop();
+        TimerSave.Dispose();
     }
 
     public void FrmBase_Shown(object sender, EventArgs e)
@@ -579,7 +581,7 @@ public class FrmBase : Form
                 sendMessage.Add(6);
                 sendMessage.Add(0);
                 sendMessage.Add(cmdType1);
-                var value = int.Parse(txtRange1.Text);
+                if (!int.TryParse(txtRange1.Text, out var value)) return;
                 // Only the low 16 bits are sent, high byte first, so 70000 goes out as 0x11 0x70,
                 // which the device reads as 4464.
                 sendMessage.Add((byte)(value >> 8));
@@ -604,7 +606,7 @@ public class FrmBase : Form
                 sendMessage.Add(6);
                 sendMessage.Add(0);
                 sendMessage.Add(cmdType2);
-                var value2 = int.Parse(txtRange2.Text);
+                if (!int.TryParse(txtRange2.Text, out var value2)) return;
                 sendMessage.Add((byte)(value2 >> 8));
                 sendMessage.Add((byte)(value2 & 0xFF));
                 var res2 = await ZalneZa.driver.DebugCmd(sendMessage.ToArray(), MyProduct.SlaveId, 12);
@@ -624,7 +626,7 @@ public class FrmBase : Form
                 bCmd.Add(0x06);
                 bCmd.Add(0);
                 bCmd.Add(cmdType1);
-                var value = int.Parse(txtRange1.Text);
+                if (!int.TryParse(txtRange1.Text, out var value)) return;
                 bCmd.Add((byte)(value >> 8));
                 bCmd.Add((byte)(value & 0xFF));
                 var sendMessagePackage = ModbusFunc.CRC16(bCmd.ToArray());
@@ -643,7 +645,7 @@ public class FrmBase : Form
                 bCmd.Add(GetSlaveId());
                 bCmd.Add(0x06);
                 bCmd.Add(0);
-                bCmd.Add(cmdType2); var value2 = int.Parse(txtRange2.Text);
+                bCmd.Add(cmdType2); if (!int.TryParse(txtRange2.Text, out var value2)) return;
                 bCmd.Add((byte)(value2 >> 8));
                 bCmd.Add((byte)(value2 & 0xFF));
                 sendMessagePackage = ModbusFunc.CRC16(bCmd.ToArray());
@@ -662,7 +664,7 @@ public class FrmBase : Form
     #region 自动保存
     private void timer1_Tick(object sender, EventArgs e)
     {
-        if (ZalneZa.IsAutoSave && btnStop.Text == "停止读数")
+        if (ZalneZa.IsAutoSave && !TimerSave.Enabled && btnStop.Text == "停止读数")
             SaveFile(txtNumber.Text);
     }
 
@@ -671,11 +673,12 @@ public class FrmBase : Form
     /// </summary>
     public void UpdateTimerInterval(int interval)
     {
-        // Only timer1 takes the new interval. TimerSave keeps the one it was created with.
+        // Both timer1 and TimerSave take the new interval.
         if (timer1 != null)
         {
             timer1.Interval = interval;
         }
+        TimerSave.Interval = interval;
     }
     #endregion
 
