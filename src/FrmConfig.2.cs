@@ -356,7 +356,7 @@ namespace RalraRia
                 }
                 catch (Exception ex)
                 {
-                    Console.WriteLine("发生异常: " + ex.Message);
+                    MessageBox.Show("发生异常: " + ex.Message);
                 }
 
             }
@@ -427,6 +427,7 @@ namespace RalraRia
                         // catch below shows the message.
                         ZalneZa.driver.WriteSingleRegister(addr, 0xEE,  ushort.Parse(zz), success =>
                         {
+                            task1.TrySetResult(new byte[0]);
                         if (success)
                             {
                                 label5.Text = "零点屏蔽写入成功，重新搜索后使用新参数通讯";
@@ -446,6 +447,7 @@ namespace RalraRia
                         ushort.Parse(zz),
                         success =>
                     {
+                        task.TrySetResult(new byte[0]);
                         if (success)
                             {
                                 label5.Text = "零点屏蔽写入成功，重新搜索后使用新参数通讯";
@@ -492,6 +494,7 @@ namespace RalraRia
             ZalneZa.driver.WriteSingleRegister(0xFF,  79, (ushort)num,
                 success =>
                 {
+                    task.TrySetResult(new byte[0]);
                     if (success)
                     {
                         label5.Text = "响应时间写入成功，重新搜索后使用新参数通讯";
@@ -524,6 +527,7 @@ namespace RalraRia
                     ZalneZa.driver.WriteSingleRegister(addr, 0xF0, UpAddr_ss,
                     success =>
                     {
+                        task.TrySetResult(new byte[0]);
                         if (success)
                         {
                             label5.Text = "地址写入成功，重新搜索后使用新参数通讯";
@@ -543,6 +547,7 @@ namespace RalraRia
                     ZalneZa.driver.WriteSingleRegister(addr, 0x50, UpAddr_ss,
                     success =>
                     {
+                        task.TrySetResult(new byte[0]);
                         if (success)
                         {
                             label5.Text = "地址写入成功，重新搜索后使用新参数通讯";
@@ -604,6 +609,7 @@ namespace RalraRia
                     ZalneZa.driver.WriteSingleRegister(addr, 0xF1, (ushort)lvCase,
                     success =>
                     {
+                        task.TrySetResult(new byte[0]);
                         if (success)
                         {
                             label5.Text = "波特率写入成功，重新搜索后使用新参数通讯";
@@ -623,6 +629,7 @@ namespace RalraRia
                     ZalneZa.driver.WriteSingleRegister(addr, 0x51, (ushort)(lvCase),
                     success =>
                     {
+                        task.TrySetResult(new byte[0]);
                         if (success)
                         {
                             label5.Text = "波特率写入成功，重新搜索后使用新参数通讯";
