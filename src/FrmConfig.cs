@@ -143,7 +143,7 @@ namespace RalraRia
 
 		/// <summary>
 		/// Runs as async void from Load, so its exceptions cannot reach the caller; everything
-		/// after the spec read is caught and only written to the console.
+		/// after the spec read is caught and shown in a message box.
 		/// </summary>
 		private async void Init()
 		{
@@ -396,7 +396,7 @@ namespace RalraRia
 			}
 			catch (Exception ex)
 			{
-				Console.WriteLine("发生异常: " + ex.Message);
+				MessageBox.Show("发生异常: " + ex.Message);
 			}
 		}
 
@@ -463,7 +463,8 @@ namespace RalraRia
 			// Goes through a string, so any Addr value above 255 throws here, outside the try
 			// block.
 			byte id = Convert.ToByte(MyProduct.Addr.ToString());
-			byte ip = Convert.ToByte(UpAddr.Text);
+			byte ip;
+			byte.TryParse(UpAddr.Text, out ip);
 			string zero = txtZero.Text;
 			try
 			{
@@ -495,6 +496,7 @@ namespace RalraRia
 							{
 								((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText("操作失败，请重试");
 							}
+							tasks.TrySetResult(new byte[0]);
 						}
 						);
 						var m = await tasks.Task;
@@ -517,6 +519,7 @@ namespace RalraRia
 							{
 								((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText("操作失败，请重试");
 							}
+							tasks.TrySetResult(new byte[0]);
 						}
 						);
 						var m = await tasks.Task;
@@ -567,6 +570,7 @@ namespace RalraRia
 				{
 					((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText("操作失败，请重试");
 				}
+				tasks.TrySetResult(new byte[0]);
 			}
 			);
 			var n = await tasks.Task;
@@ -607,6 +611,7 @@ namespace RalraRia
 						{
 							((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText("操作失败，请重试");
 						}
+						tasks.TrySetResult(new byte[0]);
 					}
 					);
 					var result = await tasks.Task;
@@ -629,6 +634,7 @@ namespace RalraRia
 						{
 							((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText("操作失败，请重试");
 						}
+						tasks.TrySetResult(new byte[0]);
 					}
 					);
 					var n = await tasks.Task;
@@ -673,6 +679,7 @@ namespace RalraRia
 						{
 							((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText("操作失败，请重试");
 						}
+						tasks.TrySetResult(new byte[0]);
 					}
 					);
 					var m = await tasks.Task;
@@ -695,6 +702,7 @@ namespace RalraRia
 						{
 							((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText("操作失败，请重试");
 						}
+						tasks.TrySetResult(new byte[0]);
 					}
 					);
 					var n = await tasks.Task;
