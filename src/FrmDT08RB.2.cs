@@ -182,9 +182,6 @@ namespace RalraRia
                             byte[] response = await ZalneZa.driver.DebugCmd(list.ToArray(), MyProduct.SlaveId, 25);
                             ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
                             byte[] validData = new byte[16];
-                            // Data starts at offset 9, after the 7-byte MBAP header, the function
-                            // byte and the byte count.
-                            Array.Copy(response, 9, validData, 0, 16);
 
                             await Task.Delay(50);
                             // Only an exact-length reply is accepted. A Modbus exception reply is
@@ -204,14 +201,16 @@ namespace RalraRia
                                 }));
                                 return;
                             }
+                            // Data starts at offset 9, after the 7-byte MBAP header, the function
+                            // byte and the byte count.
+                            Array.Copy(response, 9, validData, 0, 16);
                             try
                             {
                                 this.Invoke(new Action(() =>
                                 {
                                     // AddrMatches 12..19 are the temperature slots created in
-                                    // Init. They receive the text already in text boxes 24..31,
-                                    // which is the previous pass's value, because this copy runs
-                                    // before the parse below.
+                                    // Init. They are filled again from text boxes 24..31 after
+                                    // the parse below.
                                     for (int i = 0; i < 8; i++)
                                         AddrMatches[i + 12].Value = ShowTextBoxes[i + 24].Text;
 
@@ -245,6 +244,8 @@ namespace RalraRia
                                     ShowTextBoxes[textBoxIndex].Text = (value / 10.0f).ToString("F1");
                                 }
                             }
+                            for (int i = 0; i < 8; i++)
+                                AddrMatches[i + 12].Value = ShowTextBoxes[i + 24].Text;
                         }
                         else if (currentTabPage.Name == "tab1")
                         {
@@ -268,9 +269,6 @@ namespace RalraRia
                             ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
 
                             byte[] validData = new byte[16];
-                            // Over RTU the data starts at offset 3, after slave id, function and
-                            // byte count. The CRC bytes are not checked here.
-                            Array.Copy(response, 3, validData, 0, 16);
 
                             if (response == null || response.Length != 21)
                             {
@@ -283,6 +281,9 @@ namespace RalraRia
                                 }));
                                 return;
                             }
+                            // Over RTU the data starts at offset 3, after slave id, function and
+                            // byte count. The CRC bytes are not checked here.
+                            Array.Copy(response, 3, validData, 0, 16);
 
                             //与界面数据绑定
                             try
@@ -315,6 +316,8 @@ namespace RalraRia
                                     ShowTextBoxes[textBoxIndex].Text = (value / 10.0f).ToString("F1");
                                 }
                             }
+                            for (int i = 0; i < 8; i++)
+                                AddrMatches[i + 12].Value = ShowTextBoxes[i + 24].Text;
                         }
 
                     }
@@ -324,6 +327,10 @@ namespace RalraRia
             {
                 // 记录异常信息
                 Console.WriteLine("发生异常: " + ex.Message);
+                MyProduct.ErrCount++;
+                MyProduct.ReadCount++;
+                labErrCount.Text = MyProduct.ErrCount.ToString();
+                labReadCount.Text = MyProduct.ReadCount.ToString();
             }
         }
 
@@ -428,10 +435,12 @@ namespace RalraRia
                                         {
                                             // Divide by 100 for the 0.01 Ω block, two decimals
                                             // shown.
-                                            ShowTextBoxes[textBoxIndex].Text = (value / 100.0f).ToString("F2");
+                                            ShowTextBoxes[textBoxIndex].Text = (value / 100.0).ToString("F2");
                                         }
                                     }
                                 }
+                                for (int i = 0; i < 8; i++)
+                                    AddrMatches[i + 4].Value = ShowTextBoxes[i].Text;
                             }
                             else if (checkBox14.Checked == true)
                             {
@@ -496,10 +505,12 @@ namespace RalraRia
                                         {
                                             // Divide by 1000 for the 0.001 Ω block, three decimals
                                             // shown.
-                                            ShowTextBoxes[textBoxIndex].Text = (value / 1000.0f).ToString("F3");
+                                            ShowTextBoxes[textBoxIndex].Text = (value / 1000.0).ToString("F3");
                                         }
                                     }
                                 }
+                                for (int i = 0; i < 8; i++)
+                                    AddrMatches[i + 4].Value = ShowTextBoxes[i].Text;
                             }
                         }
                         else if (currentTabPage.Name == "tab1")
@@ -522,10 +533,11 @@ namespace RalraRia
                                 ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
 
                                 byte[] validData = new byte[32];
-                                // Unlike the TCP branch, this RTU failure path raises the read
-                                // count but leaves the error count unchanged.
+                                // As in the TCP branch, this RTU failure path raises both the
+                                // read count and the error count.
                                 if (response == null || response.Length != 37)
                                 {
+                                    MyProduct.ErrCount++;
                                     this.Invoke(new Action(() =>
                                     {
                                         MyProduct.ReadCount++;
@@ -552,8 +564,8 @@ namespace RalraRia
                                     // 记录异常信息
                                     Console.WriteLine("发生异常: " + ex.Message);
                                 }
-                                // The copy happens after the UI update, and the parse only updates
-                                // the text boxes.
+                                // The copy happens after the UI update, and the loop after the parse
+                                // copies the new text to AddrMatches.
                                 Array.Copy(response, 3, validData, 0, 32);
                                 //4个字节表示1个有效数值，每个数值的字节顺序需要翻转
                                 for (int i = 0; i < 8; i++)
@@ -570,10 +582,12 @@ namespace RalraRia
                                         }
                                         else
                                         {
-                                            ShowTextBoxes[textBoxIndex].Text = (value / 100.0f).ToString("F2");
+                                            ShowTextBoxes[textBoxIndex].Text = (value / 100.0).ToString("F2");
                                         }
                                     }
                                 }
+                                for (int i = 0; i < 8; i++)
+                                    AddrMatches[i + 4].Value = ShowTextBoxes[i].Text;
                             }
                             else if(checkBox14.Checked == true)
                             {
@@ -591,6 +605,7 @@ namespace RalraRia
                                 byte[] validData = new byte[32];
                                 if (response == null || response.Length != 37)
                                 {
+                                    MyProduct.ErrCount++;
                                     this.Invoke(new Action(() =>
                                     {
                                         MyProduct.ReadCount++;
@@ -633,10 +648,12 @@ namespace RalraRia
                                         }
                                         else
                                         {
-                                            ShowTextBoxes[textBoxIndex].Text = (value / 1000.0f).ToString("F3");
+                                            ShowTextBoxes[textBoxIndex].Text = (value / 1000.0).ToString("F3");
                                         }
                                     }
                                 }
+                                for (int i = 0; i < 8; i++)
+                                    AddrMatches[i + 4].Value = ShowTextBoxes[i].Text;
                             }
                         }
                     }
@@ -646,6 +663,10 @@ namespace RalraRia
             {
                 // 记录异常信息
                 Console.WriteLine("发生异常: " + ex.Message);
+                MyProduct.ErrCount++;
+                MyProduct.ReadCount++;
+                labErrCount.Text = MyProduct.ErrCount.ToString();
+                labReadCount.Text = MyProduct.ReadCount.ToString();
             }
         }
 
@@ -1487,9 +1508,9 @@ namespace RalraRia
                             }
                             else
                             {
-                                // The message box only warns; building the frame continues after
-                                // it.
+                                // The message box warns and the write is abandoned.
                                 MessageBox.Show("路数输入无效，必须选择路数");
+                                return;
                             }
                                
                             // Each key must match a comboBox1 item exactly, since the lookup uses
@@ -1527,10 +1548,16 @@ namespace RalraRia
                                 { "255:通道关闭", new byte[] { 0x00, 0xFF } }
                             };
 
-                            // A key miss leaves the frame without value bytes.
+                            // A key miss abandons the write.
                             if (comboBoxValueToDataMap.TryGetValue(comboBox1.Text, out byte[] data))
                             {
                                 list.AddRange(data);
+                            }
+                            else
+                            {
+                                电阻量程值状态.Text = "写入错误";
+                                电阻量程值状态.ForeColor = Color.Red;
+                                return;
                             }
 
                             // 12 is the length of the write echo over TCP.
@@ -1571,6 +1598,7 @@ namespace RalraRia
                             else
                             {
                                 MessageBox.Show("路数输入无效，必须选择路数");
+                                return;
                             }
 
                             Dictionary<string, byte[]> comboBoxValueToDataMap = new Dictionary<string, byte[]>
@@ -1607,6 +1635,12 @@ namespace RalraRia
                             if (comboBoxValueToDataMap.TryGetValue(comboBox1.Text, out byte[] data))
                             {
                                 list.AddRange(data);
+                            }
+                            else
+                            {
+                                电阻量程值状态.Text = "写入错误";
+                                电阻量程值状态.ForeColor = Color.Red;
+                                return;
                             }
                             // The CRC is appended after the value bytes, so it covers the full
                             // request.
@@ -1653,8 +1687,7 @@ namespace RalraRia
 
         /// <summary>
         /// Writes 0x000A to register 0x8000. The write button only becomes enabled on this path.
-        /// The reply is not inspected, so the status shows 解锁成功 whenever DebugCmd returns without
-        /// throwing.
+        /// A reply other than the write echo is shown as 解锁失败 and does not enable the button.
         /// </summary>
         private async void btn解锁_Click(object sender, EventArgs e)
         {
@@ -1699,6 +1732,12 @@ namespace RalraRia
                             byte[] response = await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 12);
                             ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
 
+                            if (response == null || response.Length != 12)
+                            {
+                                线阻状态.Text = "解锁失败";
+                                线阻状态.ForeColor = Color.Red;
+                                return;
+                            }
                             线阻状态.Text = "解锁成功";
                             // Enabling the write button is the only lock state this form tracks.
                             // Reopening the form starts with the button disabled again, as set in
@@ -1722,6 +1761,12 @@ namespace RalraRia
                             byte[] response = await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 8);
                             ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
 
+                            if (response == null || response.Length != 8)
+                            {
+                                线阻状态.Text = "解锁失败";
+                                线阻状态.ForeColor = Color.Red;
+                                return;
+                            }
                             线阻状态.Text = "解锁成功";
                             线阻状态.ForeColor = Color.LimeGreen;
                             //解锁后写入按键打开
@@ -1740,7 +1785,7 @@ namespace RalraRia
         }
 
         /// <summary>
-        /// Writes 0x0005 to register 0x8000 and disables the write button again. As with unlocking,
+        /// Writes 0x0005 to register 0x8000 and disables the write button again. Unlike unlocking,
         /// the reply is not inspected.
         /// </summary>
         private async void btn加锁_Click(object sender, EventArgs e)
@@ -1782,9 +1827,8 @@ namespace RalraRia
                             // Same register as unlock: 0x8000.
                             data.Add(0x05);
 
-                            // Unlike the unlock frame, this TCP branch passes 8 as the expected
-                            // reply length.
-                            byte[] response = await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 8);
+                            // 12 is the TCP echo length for a single-register write.
+                            byte[] response = await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 12);
                             ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
                             线阻状态.Text = "加锁成功";
                             线阻状态.ForeColor = Color.LimeGreen;
@@ -1868,8 +1912,13 @@ namespace RalraRia
                             byte channel = Convert.ToByte(路数1.Text);
                             // The low address byte is channel + 0xDF, so channel 1 gives 0x02E0.
                             // That is the first compensation register read by 线阻补偿, and channel 8
-                            // gives 0x02E7. The value is not range-checked, and a channel of 0
-                            // gives 0x02DF.
+                            // gives 0x02E7. Channels outside 1..8 are refused.
+                            if (channel < 1 || channel > 8)
+                            {
+                                线阻状态.Text = "写入失败";
+                                线阻状态.ForeColor = Color.Red;
+                                return;
+                            }
                             data.Add((byte)(channel + 0xDF)); // 地址低位
                             // If 补偿值 does not parse as an integer, nothing is sent and the status
                             // label keeps its old text.
@@ -1886,10 +1935,15 @@ namespace RalraRia
                                 data.Add(high); // 高位
                                 data.Add(low);  // 低位
 
-                                // The reply length is not checked here, and 写入成功 is shown whenever
-                                // the call returns.
+                                // 写入成功 is shown only when the reply has the write echo length.
                                 byte[] response = await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 12);
                                 ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+                                if (response == null || response.Length != 12)
+                                {
+                                    线阻状态.Text = "写入失败";
+                                    线阻状态.ForeColor = Color.Red;
+                                    return;
+                                }
                                 // 成功写入线阻值对应的通道数和数值
                                 线阻状态.Text = "写入成功";
                                 线阻状态.ForeColor = Color.LimeGreen;
@@ -1904,6 +1958,12 @@ namespace RalraRia
                             data.Add(0x02);
                             // 解析路数1的输入
                             byte channel = Convert.ToByte(路数1.Text);
+                            if (channel < 1 || channel > 8)
+                            {
+                                线阻状态.Text = "写入失败";
+                                线阻状态.ForeColor = Color.Red;
+                                return;
+                            }
                             // The same address arithmetic as the TCP branch: channel 1 gives
                             // 0x02E0.
                             data.Add((byte)(channel + 0xDF)); // 地址低位
@@ -1920,10 +1980,15 @@ namespace RalraRia
                                 // byte.
                                 byte[] crc = ModbusFunc.CRC16(data.ToArray());
                                 data.AddRange(crc);
-                                // This RTU branch passes 12 as the expected reply length, while
-                                // the other RTU single-register writes pass 8.
-                                byte[] response = await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 12);
+                                // 8-byte RTU echo length for the single-register write.
+                                byte[] response = await ZalneZa.driver.DebugCmd(data.ToArray(), MyProduct.SlaveId, 8);
                                 ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+                                if (response == null || response.Length != 8)
+                                {
+                                    线阻状态.Text = "写入失败";
+                                    线阻状态.ForeColor = Color.Red;
+                                    return;
+                                }
                                 // 成功写入线阻值对应的通道数和数值
                                 线阻状态.Text = "写入成功";
                                 线阻状态.ForeColor = Color.LimeGreen;
