@@ -263,8 +263,8 @@ namespace RalraRia
         /// Reads eight holding registers from 0x2000 (high byte 32, low byte 0) with function 3 and
         /// shows each as a signed value with one decimal in ShowTextBoxes[24..31]. Framing follows
         /// the FrmMain tab: "tabNet" sends Modbus TCP, "tab1" sends Modbus RTU with CRC, and any
-        /// other tab or a missing FrmMain sends nothing. Exceptions here are only written to the
-        /// console.
+        /// other tab or a missing FrmMain sends nothing. Exceptions here are written to the console
+        /// and counted as failed reads.
         /// </summary>
         private async Task 温度读取(object sender, EventArgs e) // temperature
         {
@@ -301,7 +301,7 @@ namespace RalraRia
                             // count + 16 data bytes = 25, the length passed here and checked
                             // below.
                             byte[] response = await ZalneZa.driver.DebugCmd(cmdTcp.ToArray(), MyProduct.SlaveId, 25);
-                            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+                            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
                             await Task.Delay(50); // 可选：增加延时增强稳定性
                             // Any other length increments ErrCount and ReadCount and returns
                             // before decoding, so the temperature boxes keep their previous text.
@@ -326,8 +326,8 @@ namespace RalraRia
                             {
                                 // This copies the text still in ShowTextBoxes[24..31] into
                                 // AddrMatches[12..19] before the loop below writes the new
-                                // readings. AddrMatches therefore holds the values from the
-                                // previous successful read.
+                                // readings. The loop then stores each new reading in
+                                // AddrMatches as well.
                                 this.Invoke((Action)(() => {
                                     for (int i = 0; i < 8; i++)
                                     {
@@ -363,6 +363,7 @@ namespace RalraRia
                                     // result of -52 shows "-5.2".
                                     short result = Fuc.Fuhao16(value1);
                                     ShowTextBoxes[textBoxIndex].Text = ((float)result / 10).ToString("F1"); // 使用正确的控件
+                                    this.AddrMatches[i + 12].Value = ShowTextBoxes[textBoxIndex].Text;
                                 }
                             }
                         }
@@ -404,8 +405,8 @@ namespace RalraRia
                             Array.Copy(response, 3, validData, 0, 16);
                             try
                             {
-                                // As in the TCP branch, the copy to AddrMatches[12..19] happens
-                                // before the new values are decoded below.
+                                // As in the TCP branch, AddrMatches[12..19] get the old text here
+                                // and the new readings in the loop below.
                                 this.Invoke((Action)(() =>
                                 {
                                     for (int i = 0; i < 8; i++)
@@ -435,6 +436,7 @@ namespace RalraRia
                                     ushort value1 = BitConverter.ToUInt16(validData, byteIndex);
                                     short result = Fuc.Fuhao16(value1);
                                     ShowTextBoxes[textBoxIndex].Text = ((float)result / 10).ToString("F1"); // 使用正确的控件
+                                    this.AddrMatches[i + 12].Value = ShowTextBoxes[textBoxIndex].Text;
                                 }
                             }
                         }
@@ -443,9 +445,13 @@ namespace RalraRia
             }
             catch (Exception ex)
             {
-                // Any exception, including one raised by the driver, is only written to the
-                // console; counters and boxes keep their state.
+                // Any exception, including one raised by the driver, is written to the console
+                // and counted as a failed read.
                 Console.WriteLine("发生异常: " + ex.Message);
+                MyProduct.ErrCount++;   //异常错误信息+1
+                MyProduct.ReadCount++; //读取次数+1
+                this.labErrCount.Text = MyProduct.ErrCount.ToString();
+                this.labReadCount.Text = MyProduct.ReadCount.ToString();
             }
         }
 
@@ -510,8 +516,8 @@ namespace RalraRia
 
                                 try
                                 {
-                                    // As in 温度读取, AddrMatches[4..11] receive the text shown before
-                                    // this reply is decoded.
+                                    // As in 温度读取, AddrMatches[4..11] get the old text here and
+                                    // the new readings in the loop below.
                                     this.Invoke((Action)(() => {
                                         for (int i = 0; i < 8; i++)
                                         {
@@ -546,14 +552,14 @@ namespace RalraRia
                                         // That shows as "1234.56" in the Ω range or "1.23456" in
                                         // the kΩ range.
                                         Array.Reverse(validData, byteIndex, 4);
-                                        // The division below is done in float, which holds about
-                                        // seven significant digits, so counts above 16,777,216
-                                        // lose their lowest digits before display.
+                                        // The division below is done in double, so every 32-bit
+                                        // count keeps its lowest digits for display.
                                         uint value1 = BitConverter.ToUInt32(validData, byteIndex);
                                         // All four bytes at 0xFF is the value this code shows as
                                         // the text "断线" instead of a number.
                                         if (value1 == 0xFFFFFFFF) ShowTextBoxes[textBoxIndex].Text = "断线";
-                                        else ShowTextBoxes[textBoxIndex].Text = 换算电阻显示((float)value1 / 100);
+                                        else ShowTextBoxes[textBoxIndex].Text = 换算电阻显示((double)value1 / 100);
+                                        this.AddrMatches[i + 4].Value = ShowTextBoxes[textBoxIndex].Text;
 
                                     }
                                 }
@@ -618,7 +624,8 @@ namespace RalraRia
                                         // Other values are divided by 1000, so 123456 becomes
                                         // 123.456 Ω, shown as "123.456" in the Ω range.
                                         if (value1 == 0xFFFFFFFF) ShowTextBoxes[textBoxIndex].Text = "断线";
-                                        else ShowTextBoxes[textBoxIndex].Text = 换算电阻显示((float)value1 / 1000);
+                                        else ShowTextBoxes[textBoxIndex].Text = 换算电阻显示((double)value1 / 1000);
+                                        this.AddrMatches[i + 4].Value = ShowTextBoxes[textBoxIndex].Text;
 
                                     }
                                 }
@@ -645,10 +652,11 @@ namespace RalraRia
                                 await Task.Delay(50); // 可选：增加延时增强稳定性
                                 ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
 
-                                // On this serial path a wrong length increments ReadCount only;
-                                // ErrCount is redisplayed but not changed, unlike the TCP path.
+                                // On this serial path a wrong length increments ErrCount and
+                                // ReadCount, as on the TCP path.
                                 if (response == null || response.Length != 37)
                                 {
+                                    MyProduct.ErrCount++;   //异常错误信息+1
                                     this.Invoke((Action)(() =>
                                     {
                                         MyProduct.ReadCount++; //读取次数+1
@@ -691,7 +699,8 @@ namespace RalraRia
                                         uint value1 = BitConverter.ToUInt32(validData, byteIndex);
                                         // Same 0.01 Ω scaling as the TCP branch for checkBox13.
                                         if (value1 == 0xFFFFFFFF) ShowTextBoxes[textBoxIndex].Text = "断线";
-                                        else ShowTextBoxes[textBoxIndex].Text = 换算电阻显示((float)value1 / 100);
+                                        else ShowTextBoxes[textBoxIndex].Text = 换算电阻显示((double)value1 / 100);
+                                        this.AddrMatches[i + 4].Value = ShowTextBoxes[textBoxIndex].Text;
 
                                     }
                                 }
@@ -710,10 +719,11 @@ namespace RalraRia
                                 await Task.Delay(50); // 可选：增加延时增强稳定性
                                 ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
 
-                                // As in the other serial branch, only ReadCount rises on a wrong
-                                // length.
+                                // As in the other serial branch, ErrCount and ReadCount rise on a
+                                // wrong length.
                                 if (response == null || response.Length != 37)
                                 {
+                                    MyProduct.ErrCount++;   //异常错误信息+1
                                     this.Invoke((Action)(() =>
                                     {
                                         MyProduct.ReadCount++; //读取次数+1
@@ -755,7 +765,8 @@ namespace RalraRia
                                         // Other values are divided by 1000 on the next line, as in
                                         // the TCP 0x1200 branch.
                                         if (value1 == 0xFFFFFFFF) ShowTextBoxes[textBoxIndex].Text = "断线";
-                                        else ShowTextBoxes[textBoxIndex].Text = 换算电阻显示((float)value1 / 1000);
+                                        else ShowTextBoxes[textBoxIndex].Text = 换算电阻显示((double)value1 / 1000);
+                                        this.AddrMatches[i + 4].Value = ShowTextBoxes[textBoxIndex].Text;
 
                                     }
                                 }
@@ -766,8 +777,13 @@ namespace RalraRia
             }
             catch (Exception ex)
             {
-                // Exceptions from either block are only written to the console.
+                // Exceptions from either block are written to the console and counted as a
+                // failed read.
                 Console.WriteLine("发生异常: " + ex.Message);
+                MyProduct.ErrCount++;   //异常错误信息+1
+                MyProduct.ReadCount++; //读取次数+1
+                this.labErrCount.Text = MyProduct.ErrCount.ToString();
+                this.labReadCount.Text = MyProduct.ReadCount.ToString();
             }
         }
         /// <summary>
@@ -1527,12 +1543,16 @@ namespace RalraRia
                         { "255:通道关闭", new byte[] { 0x00, 0xFF } }
                         };
 
-                            // If comboBox1 holds text that is not a key, such as a typed value, no
-                            // code bytes are appended and the frame goes out with only the address
-                            // after the function code.
+                            // If comboBox1 holds text that is not a key, such as a typed value, the
+                            // message is shown and nothing is sent.
                             if (typeMap.TryGetValue(comboBox1.Text, out byte[] typeCode))
                             {
                                 cmdTcp.AddRange(typeCode);
+                            }
+                            else
+                            {
+                                MessageBox.Show("类型与量程输入无效，必须从列表中选择");
+                                return;
                             }
                             // A function 6 reply echoes the request: 7 header bytes + 5 = 12 over
                             // TCP.
@@ -1595,6 +1615,11 @@ namespace RalraRia
                             {
                                 cmdTcp.AddRange(typeCode);
                             }
+                            else
+                            {
+                                MessageBox.Show("类型与量程输入无效，必须从列表中选择");
+                                return;
+                            }
 
                             // The CRC must be appended after the code bytes so it covers the whole
                             // request.
@@ -1635,8 +1660,7 @@ namespace RalraRia
         /// <summary>
         /// Writes the value 0x000A to register 0x8000 with function 6, then enables btn写入; for
         /// function 6, the two bytes commented as a quantity carry the register value. The status
-        /// reads 解锁成功 after any reply returns without an exception, because the reply is not
-        /// inspected here.
+        /// reads 解锁成功 and btn写入 is enabled only when the reply has the echo length.
         /// </summary>
         private async void btn解锁_Click(object sender, EventArgs e)
         {
@@ -1669,6 +1693,12 @@ namespace RalraRia
                             // 12 is the TCP echo length for a single-register write.
                             byte[] response = await ZalneZa.driver.DebugCmd(cmdTcp.ToArray(), MyProduct.SlaveId, 12);
                             ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+                            if (response.Length != 12)
+                            {
+                                线阻状态.Text = "解锁失败";
+                                线阻状态.ForeColor = Color.Red;
+                                return;
+                            }
                             线阻状态.Text = "解锁成功";
                             线阻状态.ForeColor = Color.LimeGreen;
                             // btn写入 starts disabled in the designer; this is the only place in
@@ -1688,6 +1718,12 @@ namespace RalraRia
                             // 8 is the RTU echo length for a single-register write.
                             byte[] response = await ZalneZa.driver.DebugCmd(cmdTcp.ToArray(), MyProduct.SlaveId, 8);
                             ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+                            if (response.Length != 8)
+                            {
+                                线阻状态.Text = "解锁失败";
+                                线阻状态.ForeColor = Color.Red;
+                                return;
+                            }
                             线阻状态.Text = "解锁成功";
                             线阻状态.ForeColor = Color.LimeGreen;
                             btn写入.Enabled = true;
@@ -1737,7 +1773,7 @@ namespace RalraRia
                             // sends to the same register.
                             cmdTcp.Add(Convert.ToByte(5)); // 数量低字节
 
-                            byte[] response = await ZalneZa.driver.DebugCmd(cmdTcp.ToArray(), MyProduct.SlaveId, 8);
+                            byte[] response = await ZalneZa.driver.DebugCmd(cmdTcp.ToArray(), MyProduct.SlaveId, 12);
                             ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
                             线阻状态.Text = "加锁成功";
                             线阻状态.ForeColor = Color.LimeGreen;
@@ -1804,8 +1840,14 @@ namespace RalraRia
                             // Convert.ToByte throws for empty, non-numeric or out-of-range text,
                             // which lands in the catch and shows 写入失败.
                             byte value1 = Convert.ToByte(路数1.Text);
-                            // A channel above 32 makes value1 + 223 exceed 255, and the (byte)
-                            // cast wraps; for example, 40 gives 7.
+                            // Channels outside 1–8 are rejected before the address byte is
+                            // built.
+                            if (value1 < 1 || value1 > 8)
+                            {
+                                线阻状态.Text = "写入失败";
+                                线阻状态.ForeColor = Color.Red;
+                                return;
+                            }
                             cmdTcp.Add((byte)(value1 + 223));
                             // If 补偿值 is not an integer, nothing is sent and the status label keeps
                             // its previous text.
@@ -1823,8 +1865,13 @@ namespace RalraRia
                                 // 12-byte TCP echo length for the single-register write.
                                 byte[] response = await ZalneZa.driver.DebugCmd(cmdTcp.ToArray(), MyProduct.SlaveId, 12);
                                 ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
-                                // Success is shown whenever the driver call returns without an
-                                // exception; the reply bytes are not compared with the request.
+                                // 写入成功 is shown only when the reply has the echo length.
+                                if (response.Length != 12)
+                                {
+                                    线阻状态.Text = "写入失败";
+                                    线阻状态.ForeColor = Color.Red;
+                                    return;
+                                }
                                 线阻状态.Text = "写入成功";
                                 线阻状态.ForeColor = Color.LimeGreen;
                             }
@@ -1837,6 +1884,12 @@ namespace RalraRia
                             // Same channel parsing as the TCP branch; a bad value throws into the
                             // catch.
                             byte value1 = Convert.ToByte(路数1.Text);
+                            if (value1 < 1 || value1 > 8)
+                            {
+                                线阻状态.Text = "写入失败";
+                                线阻状态.ForeColor = Color.Red;
+                                return;
+                            }
                             cmdTcp.Add((byte)(value1 + 223));
                             if (int.TryParse(补偿值.Text, out int offsetValue))
                             {
@@ -1850,10 +1903,15 @@ namespace RalraRia
                                 // preceding bytes.
                                 byte[] cmdTcps = ModbusFunc.CRC16(cmdTcp.ToArray());
                                 cmdTcp.AddRange(cmdTcps);
-                                // The expected length passed here is 12, the same number the TCP
-                                // branch uses.
-                                byte[] response = await ZalneZa.driver.DebugCmd(cmdTcp.ToArray(), MyProduct.SlaveId, 12);
+                                // 8-byte RTU echo length for the single-register write.
+                                byte[] response = await ZalneZa.driver.DebugCmd(cmdTcp.ToArray(), MyProduct.SlaveId, 8);
                                 ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+                                if (response.Length != 8)
+                                {
+                                    线阻状态.Text = "写入失败";
+                                    线阻状态.ForeColor = Color.Red;
+                                    return;
+                                }
                                 线阻状态.Text = "写入成功";
                                 线阻状态.ForeColor = Color.LimeGreen;
                             }
