@@ -108,10 +108,10 @@ namespace RalraRia
                             // byte count and 4 data bytes for 32 inputs.
                             byte[] rawData = await ZalneZa.driver.DebugCmd(dataToSend.ToArray(), MyProduct.SlaveId, 13);
                             FrmMain test = (FrmMain)Application.OpenForms["FrmMain"];
-                            test.UpdateLabelText(rawData.Length.ToString());
+                            test.UpdateLabelText((rawData?.Length ?? 0).ToString());
                     
                             var responseData = new byte[4];
-                            Array.Copy(rawData, 9, responseData, 0, 4);
+                            if (rawData != null && rawData.Length == 13) Array.Copy(rawData, 9, responseData, 0, 4);
 
                             await Task.Delay(50);
                             // Any other reply length counts as an error, and the boxes keep the
@@ -227,10 +227,10 @@ namespace RalraRia
 
                             await Task.Delay(50);
                             FrmMain test = (FrmMain)Application.OpenForms["FrmMain"];
-                            test.UpdateLabelText(rawData.Length.ToString());
+                            test.UpdateLabelText((rawData?.Length ?? 0).ToString());
 
                             var responseData = new byte[4];
-                            Array.Copy(rawData, 3, responseData, 0, 4);
+                            if (rawData != null && rawData.Length == 9) Array.Copy(rawData, 3, responseData, 0, 4);
 
                             if (rawData == null || rawData.Length != 9)
                             {
@@ -1038,7 +1038,7 @@ namespace RalraRia
                             byte[] rawData = await ZalneZa.driver.DebugCmd(
                                                   dataToSend.ToArray(), MyProduct.SlaveId, 12);
                             FrmMain test = (FrmMain)Application.OpenForms["FrmMain"];
-                            test.UpdateLabelText(rawData.Length.ToString());
+                            test.UpdateLabelText((rawData?.Length ?? 0).ToString());
 
                             if (rawData.Length == 12)
                             {
@@ -1162,7 +1162,7 @@ namespace RalraRia
                             byte[] rawData = await ZalneZa.driver.DebugCmd(
                                                   dataToSend.ToArray(), MyProduct.SlaveId, 12);
                             FrmMain test = (FrmMain)Application.OpenForms["FrmMain"];
-                            test.UpdateLabelText(rawData.Length.ToString());
+                            test.UpdateLabelText((rawData?.Length ?? 0).ToString());
 
                             if (rawData.Length == 12)
                             {
@@ -1247,6 +1247,7 @@ namespace RalraRia
             // btnRead and btnWriteLine are enabled after the awaited task.
             ZalneZa.driver.WriteSingleRegister(255, 0xFFFC, 0x000A, success =>
             {
+                responseCompletionSource.TrySetResult(new byte[0]);
                 if (!success)
                 {
                     ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText("操作失败，请重试");
@@ -1319,6 +1320,7 @@ namespace RalraRia
                 // failed write shows "操作失败，请重试" on the main form's label.
                 ZalneZa.driver.WriteSingleRegister(MyProduct.SlaveId, startAddress, dataAddress, success =>
                 {
+                    responseCompletionSource.TrySetResult(new byte[0]);
                     if (!success)
                     {
                         ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText("操作失败，请重试");
