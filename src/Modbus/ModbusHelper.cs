@@ -112,14 +112,19 @@ namespace RalraRia.Modbus
 
             try
             {
+                Task<TcpClient> acceptTask = null;
                 while (!_serverCts.IsCancellationRequested)
                 {
                     try
                     {
                         // The accept timeout only lets the loop re-check cancellation every
-                        // _timeout milliseconds; an accept left pending ends when Stop is called.
-                        var client = await _tcpServer.AcceptTcpClientAsync()
+                        // _timeout milliseconds; a pending accept is awaited again on the next
+                        // pass, and one left pending at exit ends when Stop is called.
+                        if (acceptTask == null)
+                            acceptTask = _tcpServer.AcceptTcpClientAsync();
+                        var client = await acceptTask
                             .WithTimeout(_timeout, _serverCts.Token);
+                        acceptTask = null;
 
                         // 使用委托直接传递客户端
                         clientConnectedCallback?.Invoke(client);
