@@ -410,7 +410,14 @@ namespace RalraRia
 			string text = txtModel.Text.ToUpper();
 			if (text.Length == 6)
 			{
-				driver.SetModelName(MyProduct, text);
+				try
+				{
+					driver.SetModelName(MyProduct, text);
+				}
+				catch (Exception err)
+				{
+					MessageBox.Show(err.Message);
+				}
 			}
 			else
 			{

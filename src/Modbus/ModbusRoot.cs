@@ -353,8 +353,9 @@ namespace RalraRia.Modbus
             }
             catch (Exception ex)
             {
-                // Write failures are only logged, so the caller cannot tell success from failure.
+                // Write failures are logged and passed on to the caller.
                 LogHelper.Add("存储时出错: " + ex.Message);
+                throw;
             }
 
         }
@@ -462,7 +463,8 @@ namespace RalraRia.Modbus
             }
             catch (Exception err)
             {
-
+                isTimeout = true;
+                LogHelper.Add("调试命令出错: " + err.Message);
             }
             if (isTimeout == false)
             {
@@ -514,10 +516,13 @@ namespace RalraRia.Modbus
             }
 
             stopwatch.Stop();
-            // On timeout the array is sized to whatever has arrived but is never filled, so the
-            // caller gets that many zero bytes. Those bytes also stay in the port buffer for the
-            // next command.
-            int dataSize = Port.BytesToRead;
+            // On timeout whatever has arrived is dropped from the port buffer and the caller gets
+            // an empty array.
+            if (isTimeout)
+            {
+                Port.DiscardInBuffer();
+            }
+            int dataSize = isTimeout ? 0 : Port.BytesToRead;
 
             byte[] readBytes = new byte[dataSize];
 
@@ -569,7 +574,11 @@ namespace RalraRia.Modbus
             }
 
             stopwatch.Stop();
-            int dataSize = Port.BytesToRead;
+            if (isTimeout)
+            {
+                Port.DiscardInBuffer();
+            }
+            int dataSize = isTimeout ? 0 : Port.BytesToRead;
 
             byte[] readBytes = new byte[dataSize];
 
@@ -622,7 +631,11 @@ namespace RalraRia.Modbus
             }
 
             stopwatch.Stop();
-            int dataSize = Port.BytesToRead;
+            if (isTimeout)
+            {
+                Port.DiscardInBuffer();
+            }
+            int dataSize = isTimeout ? 0 : Port.BytesToRead;
 
             byte[] readBytes = new byte[dataSize];
 
@@ -676,7 +689,11 @@ namespace RalraRia.Modbus
             }
 
             stopwatch.Stop();
-            int dataSize = Port.BytesToRead;
+            if (isTimeout)
+            {
+                Port.DiscardInBuffer();
+            }
+            int dataSize = isTimeout ? 0 : Port.BytesToRead;
 
             byte[] readBytes = new byte[dataSize];
 
@@ -732,7 +749,11 @@ namespace RalraRia.Modbus
             }
 
             stopwatch.Stop();
-            int dataSize = Port.BytesToRead;
+            if (isTimeout)
+            {
+                Port.DiscardInBuffer();
+            }
+            int dataSize = isTimeout ? 0 : Port.BytesToRead;
 
             byte[] readBytes = new byte[dataSize];
 
@@ -846,7 +867,11 @@ namespace RalraRia.Modbus
             }
 
             stopwatch.Stop();
-            int dataSize = Port.BytesToRead;
+            if (isTimeout)
+            {
+                Port.DiscardInBuffer();
+            }
+            int dataSize = isTimeout ? 0 : Port.BytesToRead;
 
             byte[] readBytes = new byte[dataSize];
 
@@ -900,7 +925,11 @@ namespace RalraRia.Modbus
             }
 
             stopwatch.Stop();
-            int dataSize = Port.BytesToRead;
+            if (isTimeout)
+            {
+                Port.DiscardInBuffer();
+            }
+            int dataSize = isTimeout ? 0 : Port.BytesToRead;
 
             byte[] readBytes = new byte[dataSize];
 
@@ -1124,6 +1153,11 @@ namespace RalraRia.Modbus
                     var ts = DateTime.Now - startTime;
                     if (ts.TotalMilliseconds >= timeout)
                     {
+                        readBytes = new byte[len];
+                        if (len > 0)
+                        {
+                            Port.Read(readBytes, 0, len);
+                        }
                         break;
                     }
 
