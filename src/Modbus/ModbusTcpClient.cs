@@ -396,8 +396,9 @@ namespace RalraRia.Modbus
             cmds.Add(0x34);
             cmds.Add(0x52);
             cmds.Add(0x53);
+            var sum = ModbusFunc.CRC16(cmds.ToArray());
 
-            // This is the only debug command sent without a CRC.
+            cmds.AddRange(sum);
             return DebugCmd(cmds.ToArray());
         }
 
@@ -656,7 +657,7 @@ namespace RalraRia.Modbus
             var dllsByteAll = DebugCmdWithTimeout(cmds.ToArray(), slaveId);
             ModbusTcpFrame message = ModbusFrame.ParseModbusFrame(dllsByteAll);
             var dataByte = message.Data;
-            return ModbusFunc.BytesToUshorts(dataByte);
+            return ModbusFunc.BytesToUshorts(dataByte.Skip(1).ToArray());
         }
 
         public override ushort[] ReadInputs(byte slaveId, ushort startAddress, ushort numberOfPoints)
@@ -674,7 +675,7 @@ namespace RalraRia.Modbus
             var dllsByteAll = DebugCmdWithTimeout(cmds.ToArray(), slaveId);
             ModbusTcpFrame message = ModbusFrame.ParseModbusFrame(dllsByteAll);
             var dataByte = message.Data;
-            return ModbusFunc.BytesToUshorts(dataByte);
+            return ModbusFunc.BytesToUshorts(dataByte.Skip(1).ToArray());
         }
 
         public override ushort[] ReadHoldingRegisters(byte slaveId, ushort startAddress, ushort numberOfPoints)
@@ -692,7 +693,7 @@ namespace RalraRia.Modbus
             var dllsByteAll = DebugCmdWithTimeout(cmds.ToArray(), slaveId);
             ModbusTcpFrame message = ModbusFrame.ParseModbusFrame(dllsByteAll);
             var dataByte = message.Data;
-            return ModbusFunc.BytesToUshorts(dataByte);
+            return ModbusFunc.BytesToUshorts(dataByte.Skip(1).ToArray());
         }
 
         public override ushort[] ReadInputRegisters(byte slaveId, ushort startAddress, ushort numberOfPoints)
@@ -710,7 +711,7 @@ namespace RalraRia.Modbus
             var dllsByteAll = DebugCmdWithTimeout(cmds.ToArray(), slaveId);
             ModbusTcpFrame message = ModbusFrame.ParseModbusFrame(dllsByteAll);
             var dataByte = message.Data;
-            return ModbusFunc.BytesToUshorts(dataByte);
+            return ModbusFunc.BytesToUshorts(dataByte.Skip(1).ToArray());
         }
 
         public override void WriteSingleCoil(byte slaveId, ushort coilAddress, bool value)

@@ -81,15 +81,14 @@ namespace RalraRia.Modbus
 							IsBackground = true,
 							Name = $"TCP_Server_Thread_{IpPort}"
 						};
+						IsRun = true;
 						acceptThread.Start();
 
 						LogHelper.Add($"服务器成功启动，监听地址：{ipAddress}:{IpPort}", true);
 						LogHelper.Add("等待客户端连接...", true);
 
-						// IsRun is set only after the accept thread has started. The accept loop
-						// sees IsRun as false until this line and may exit at once if it reaches
-						// the check first.
-						IsRun = true;
+						// IsRun is set before the accept thread starts, so the accept loop sees it
+						// as true at its first check.
 						started = true;
 					}
 					catch (SocketException ex)
@@ -218,8 +217,8 @@ namespace RalraRia.Modbus
 			{
 				using (var process = new Process())
 				{
-					process.StartInfo.FileName = "netstat.exe";
-					process.StartInfo.Arguments = $"-ano | findstr \":{port}\"";
+					process.StartInfo.FileName = "cmd.exe";
+					process.StartInfo.Arguments = $"/c netstat -ano | findstr \":{port}\"";
 					process.StartInfo.UseShellExecute = false;
 					process.StartInfo.RedirectStandardOutput = true;
 					process.StartInfo.CreateNoWindow = true;
@@ -238,9 +237,10 @@ namespace RalraRia.Modbus
 							{
 								var parts = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 								// In netstat -ano output the fifth whitespace-separated column is
-								// the PID. Lines with fewer columns are skipped, and if no line
-								// matches the result is 0.
-								if (parts.Length >= 5)
+								// the PID. Only a line whose local address (second column) ends in
+								// the port counts; other lines are skipped, and if none matches
+								// the result is 0.
+								if (parts.Length >= 5 && parts[1].EndsWith(":" + port))
 								{
 									return int.Parse(parts[4]);
 								}
@@ -287,7 +287,7 @@ namespace RalraRia.Modbus
 						Console.WriteLine($"客户端 {client.Client.RemoteEndPoint} 已连接");
 						LogHelper.Add($"客户端 {client.Client.RemoteEndPoint} 已连接", true);
 
-						await Task.Run(() =>
+						_ = Task.Run(() =>
 						{
 							if (GetProductSpec((byte)1) == null)
 							{
@@ -316,7 +316,7 @@ namespace RalraRia.Modbus
 		}
 
 		/// <summary>
-		/// Sends a read of 11 holding registers to the oldest queued client, taken with TryPeek,
+		/// Sends a read of 11 holding registers to the newest queued client,
 		/// and parses the product record from the reply. It also stores that client in Client,
 		/// which the register write methods use afterwards.
 		/// </summary>
@@ -333,7 +333,7 @@ namespace RalraRia.Modbus
 				return null;
 			}
 
-			if (!_clients.TryPeek(out client) || client == null)
+			if ((client = _clients.LastOrDefault()) == null)
 			{
 				LogHelper.Add("获取客户端失败", true);
 				return null;
@@ -489,8 +489,7 @@ namespace RalraRia.Modbus
 
 				if (_clients.Count > 0)
 				{
-					// This uses the newest client, while GetProductSpec uses the oldest. The two
-					// match only when one client is connected.
+					// This uses the newest client, as GetProductSpec does.
 					client = _clients.Last();
 				}
 
@@ -516,7 +515,20 @@ namespace RalraRia.Modbus
 
 		public override byte[] DebugCmdWithTimeout(byte[] cmd, byte slaveId = 1, int timeout = 100)
 		{
-			return DebugCmd(cmd, slaveId, 59);
+			var client = _clients.LastOrDefault();
+			if (client == null)
+				return DebugCmd(cmd, slaveId, 59);
+
+			var previousTimeout = client.ReceiveTimeout;
+			client.ReceiveTimeout = Math.Max(timeout, 2000);
+			try
+			{
+				return DebugCmd(cmd, slaveId, 59);
+			}
+			finally
+			{
+				client.ReceiveTimeout = previousTimeout;
+			}
 		}
 
 		public override byte[] DebugZero1(byte slaveId = 1)
@@ -583,6 +595,9 @@ namespace RalraRia.Modbus
 			query.Add((byte)Convert.ToByte(52));
 			query.Add((byte)Convert.ToByte(82));
 			query.Add((byte)Convert.ToByte(83));
+			var bytes = ModbusFunc.CRC16(query.ToArray());
+			query.AddRange(bytes);
+
 			return DebugCmd(query.ToArray());
 		}
 
@@ -835,7 +850,7 @@ namespace RalraRia.Modbus
 
 			var data = ModbusFrame.ParseModbusFrame(bytes).Data;
 
-			return ModbusFunc.BytesToUshorts(bytes);
+			return ModbusFunc.BytesToUshorts(data.Skip(1).ToArray());
 		}
 
 		public override ushort[] ReadInputs(byte slaveId, ushort startAddress, ushort numberOfPoints)
@@ -858,7 +873,7 @@ namespace RalraRia.Modbus
 
 			var data = ModbusFrame.ParseModbusFrame(bytes).Data;
 
-			return ModbusFunc.BytesToUshorts(bytes);
+			return ModbusFunc.BytesToUshorts(data.Skip(1).ToArray());
 		}
 
 		public override ushort[] ReadHoldingRegisters(byte slaveId, ushort startAddress, ushort numberOfPoints)
@@ -881,7 +896,7 @@ namespace RalraRia.Modbus
 
 			var data = ModbusFrame.ParseModbusFrame(bytes).Data;
 
-			return ModbusFunc.BytesToUshorts(bytes);
+			return ModbusFunc.BytesToUshorts(data.Skip(1).ToArray());
 		}
 
 		public override ushort[] ReadInputRegisters(byte slaveId, ushort startAddress, ushort numberOfPoints)
@@ -904,7 +919,7 @@ namespace RalraRia.Modbus
 
 			var data = ModbusFrame.ParseModbusFrame(bytes).Data;
 
-			return ModbusFunc.BytesToUshorts(bytes);
+			return ModbusFunc.BytesToUshorts(data.Skip(1).ToArray());
 		}
 
 		public override void WriteSingleCoil(byte slaveId, ushort coilAddress, bool value)
@@ -964,7 +979,7 @@ namespace RalraRia.Modbus
 			byte byteLength = 1;
 			//写入数据的字节数
 			byteLength = Convert.ToByte(Math.Ceiling((double)(datas.Length / 8f))); //保留小数点
-			cmd.AddRange(ModbusFunc.UshortToBytes(byteLength));
+			cmd.Add(byteLength);
 			cmd.AddRange(ModbusFunc.BoolArrayToByteArray(datas));
 
 			query = query
@@ -1013,14 +1028,14 @@ namespace RalraRia.Modbus
 			// 关闭所有客户端连接
 			if (_clients != null && _clients.Count > 0)
 			{
-				foreach (var client in _clients)
+				TcpClient client;
+				while (_clients.TryDequeue(out client))
 				{
 					client.Close();
 					client.Dispose();
 				}
-				// The queue is replaced rather than drained, so the accept thread can keep
-				// enqueueing into the new instance.
-				_clients = new ConcurrentQueue<TcpClient>();
+				// The queue is drained in place, so a client the accept thread enqueues
+				// meanwhile is closed too or stays in the same queue.
 			}
 
 			// 停止监听器
