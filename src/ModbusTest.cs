@@ -150,9 +150,9 @@ namespace RalraRia.Modbus
                     // 2，寄存器个数
                     memoryStream.Write(BigEndianConverter.GetBytes(regLength), 0, 2);
                 }
-                // Function 16 needs a byte-count field. Convert.ToByte throws an OverflowException
+                // Functions 15 and 16 need a byte-count field. Convert.ToByte throws an OverflowException
                 // if there are more than 255 data bytes.
-                if (functionCode == 16)
+                if (functionCode == 15 || functionCode == 16)
                 {
                     memoryStream.WriteByte(Convert.ToByte(len));
                 }
@@ -241,11 +241,17 @@ namespace RalraRia.Modbus
 
                     // 读取7个字节也就是返回的头，接下来的结果是额外返回的字节
                     byte[] responseHeader = new byte[7];
-                    // A single Read can return fewer than 7 bytes even on a good link; any short
-                    // first read is treated as a bad header.
-                    if (stream.Read(responseHeader, 0, 7) != 7)
+                    // A single Read can return fewer than 7 bytes even on a good link, so reading
+                    // continues until the header is complete.
+                    int headerRead = 0;
+                    while (headerRead < 7)
                     {
-                        throw new IOException("错误的头数据");
+                        int n = stream.Read(responseHeader, headerRead, 7 - headerRead);
+                        if (n <= 0)
+                        {
+                            throw new IOException("错误的头数据");
+                        }
+                        headerRead += n;
                     }
 
                     // 获取到额外的字节个数
