@@ -68,7 +68,7 @@ namespace PrinoNia.Modbus
         {
             // Clearing first forces a fresh root for the current ConnType instead of reusing the
             // old one.
-            MyModbus = null;
+            CloseCom();
             MyModbus = GetModbusRoot(_ip, _ipPort);
             // Runs on a pool thread, so this method returns without waiting for the server.
             Task.Run(() => { MyModbus.BeginServer(); });
@@ -243,7 +243,7 @@ namespace PrinoNia.Modbus
         // 写入单个线圈的值
        public void WriteSingleCoil(byte slaveId, ushort coilAddress, bool value)
         {
-            // Errors go only to the console, so the caller gets no sign that the write failed.
+            // Errors are written to the console and then passed on to the caller.
             try
             {
                 var md = GetModbusRoot(ZalneZa.Ip, ZalneZa.IntPort);
@@ -252,6 +252,7 @@ namespace PrinoNia.Modbus
             catch (Exception ex)
             {
                 Console.WriteLine("写入单个线圈时发生错误: " + ex.Message);
+                throw;
             }
         }
         // 写入单个寄存器的值
