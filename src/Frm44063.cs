@@ -452,7 +452,7 @@ namespace RalraRia
                         values = "400000";
                         break;
                     default:
-                        values = checkoutsendtxt.Text.Substring(2, 6);
+                        values = checkoutsendtxt.Text.Length == 8 ? checkoutsendtxt.Text.Substring(2, 6) : "0";
                         checkoutsendtxt.Text = checkoutsendtxt.Text.Substring(0, 2);
                         break;
                 }
@@ -468,14 +468,15 @@ namespace RalraRia
                 voType.Add(GetSlaveId());
                 voType.Add(0xCE);
                 voType.Add(0x1A);
-                // The code is parsed as a decimal integer.
-                if (int.TryParse(checkoutsendtxt.Text, out int v) == true)
+                // The code is parsed as hex.
+                if (int.TryParse(checkoutsendtxt.Text, System.Globalization.NumberStyles.HexNumber, null, out int v) == true)
                 {
                     voType.Add((byte)v);
                 }
                 else
                 {
                     MessageBox.Show("输入错误");
+                    return;
                 }
                 // Only two data bytes follow the channel byte.
                 voType.Add((byte)(Convert.ToInt32(values.Substring(0, 2), 16)));
@@ -497,8 +498,10 @@ namespace RalraRia
             c = 0;
             b = 5;
             double VIvalue1, VRating1;
-            VIvalue1 = double.Parse(VIvalue);
-            VRating1 = double.Parse(VRating);
+            if (!double.TryParse(VIvalue, out VIvalue1) || !double.TryParse(VRating, out VRating1))
+            {
+                return "0";
+            }
             if (VIvalue1 < (0.9 * VRating1))
             {
                 b = (int)MessageBox.Show("请确认输入信号是否正确？信号值偏低！", "提示", MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Asterisk);
@@ -524,6 +527,10 @@ namespace RalraRia
                 // 0x400000. For example, rating 220 and measured 210 gives 4394032, which is
                 // 430C30 in hex. Only the first two hex byte pairs are sent.
                 c = (long)((VRating1 / VIvalue1 * 0.5 * 32768) * 256);
+                if (c <= 0 || c > 0xFFFFFF)
+                {
+                    return "0";
+                }
                 result = c.ToString("X");
                 return result;
             }
