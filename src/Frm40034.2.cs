@@ -1733,9 +1733,9 @@ namespace RalraRia
 
             if (id >= 16 && id < 24) //电度
             {
-                // item * V1 * V2 is integer arithmetic done before the division by 3600000. For
+                // item * V1 * V2 is long arithmetic done before the division by 3600000. For
                 // example, 36000 with ranges 250 and 5 gives 12.5.
-                str = (item * V1 * V2 / 3600000d).ToString();
+                str = (item * (long)V1 * V2 / 3600000d).ToString();
             }
 
             if (id >= 24 && id < 27)
@@ -1750,7 +1750,7 @@ namespace RalraRia
 
             if (id >= 30 && id < 36) //电度
             {
-                str = (item * V1 * V2 / 3600000d).ToString();
+                str = (item * (long)V1 * V2 / 3600000d).ToString();
             }
 
             //频率
@@ -1761,7 +1761,7 @@ namespace RalraRia
 
             if (id >= 39 && id < 45) //电度
             {
-                str = (item * V1 * V2 / 3600000d).ToString();
+                str = (item * (long)V1 * V2 / 3600000d).ToString();
             }
             // Ids outside 0-44 return an empty string.
             return str;

@@ -260,11 +260,11 @@ namespace RalraRia
             {
                 temstring = (Fuc.Fuhao16(item) / (float)10000).ToString();
             }
-            // The product is formed in int and only then divided by 3600000.0: raw 36000 with
+            // The product is formed in long and only then divided by 3600000.0: raw 36000 with
             // ranges 100 and 1 gives 3600000 / 3600000 = 1.
             if (id >= 16 && id < 24)
             {
-                temstring = (item * MyUIRange * MyIRange / (double)3600000).ToString();
+                temstring = (item * (long)MyUIRange * MyIRange / (double)3600000).ToString();
             }
 
             if (id >= 24 && id < 27)
@@ -279,7 +279,7 @@ namespace RalraRia
             }
             if (id >= 30 && id < 36)
             {
-                temstring = (item * MyUIRange * MyIRange / (double)3600000).ToString();
+                temstring = (item * (long)MyUIRange * MyIRange / (double)3600000).ToString();
             }
 
             // Ids 36–38 share id 6's 1/100 scale.
@@ -289,7 +289,7 @@ namespace RalraRia
             }
             if (id >= 39 && id < 45)
             {
-                temstring = (item * MyUIRange * MyIRange / (double)3600000).ToString();
+                temstring = (item * (long)MyUIRange * MyIRange / (double)3600000).ToString();
             }
 
             return temstring;
@@ -659,9 +659,10 @@ namespace RalraRia
             int txtStarPoint = 0;
             int rad = 0;
             rad = 5;
-            Double VValue = Convert.ToDouble(VIvalue);
-
-            Double RatingValue = Convert.ToDouble(VRating);
+            if (!Double.TryParse(VIvalue, out Double VValue) || !Double.TryParse(VRating, out Double RatingValue))
+            {
+                return "0";
+            }
             // A reading outside 90–110 % of the rating asks for confirmation. The AbortRetryIgnore
             // result is cast to int (Abort 3, Retry 4, Ignore 5), so only Abort stops the
             // calculation.
@@ -687,6 +688,10 @@ namespace RalraRia
             // Reading 218 against rating 220 gives (int)(1.00917 × 4194304) = 4232784 = 0x409650;
             // a reading equal to the rating would give 0x400000, matching the "4000" preset cases.
             txtStarPoint = (int)(RatingValue / VValue * 0.5 * 32768 * 256);
+            if (txtStarPoint <= 0 || txtStarPoint > 0xFFFFFF)
+            {
+                return "0";
+            }
 
             return txtStarPoint.ToString("X");
         }
