@@ -61,10 +61,10 @@ namespace RalraRia
                     {
                         // Each 32-bit value is two registers, high word first, scaled by 1/1000;
                         // e.g. h=1, l=500 gives (65536+500)/1000 = 66.036. The product is computed
-                        // in int, so an h of 32768 or more overflows to a negative result.
+                        // in uint, so any high word up to 65535 stays in range.
                         ushort h = message[i * 2 + 33];
                         ushort l = message[i * 2 + 34];
-                        float value = (h * 65536 + l) / 1000.0f;
+                        float value = ((uint)h * 65536u + l) / 1000.0f;
 
 
                         ShowTextBoxes[i + 33].Text = value.ToString("F3");
@@ -89,7 +89,7 @@ namespace RalraRia
                         ushort h = message[startIndex];
                         ushort l = message[startIndex + 1];
 
-                        float value = (h * 65536 + l) / 1000.0f;
+                        float value = ((uint)h * 65536u + l) / 1000.0f;
 
                         // 将计算结果赋值给ShowTextBoxes
                         ShowTextBoxes[i].Text = value.ToString("F3");
@@ -530,7 +530,7 @@ namespace RalraRia
                                     double value1, value2;
                                     if (double.TryParse(this.txtRange1.Text, out value1) && double.TryParse(this.txtRange2.Text, out value2))
                                     {
-                                        var result = (value3 / (value1 * value2)).ToString();
+                                        value3 = value3 / (value1 * value2);
                                     }
                                     else
                                     {
