@@ -490,9 +490,17 @@ namespace RalraRia
             {
                 string hex = checkoutsendtxt.Text; // 你的16位16进制数
                 int[] values = new int[6];
-                values[3] = Convert.ToInt32(hex.Substring(0, Math.Min(2, hex.Length)), 16); // 转换第一个字节
-                values[4] = hex.Length > 2 ? Convert.ToInt32(hex.Substring(2, 2), 16) : 0; // 转换第二个字节
-                values[5] = hex.Length > 4 ? Convert.ToInt32(hex.Substring(4, 2), 16) : 0; // 转换第三个字节
+                try
+                {
+                    values[3] = Convert.ToInt32(hex.Substring(0, Math.Min(2, hex.Length)), 16); // 转换第一个字节
+                    values[4] = hex.Length > 2 ? Convert.ToInt32(hex.Substring(2, 2), 16) : 0; // 转换第二个字节
+                    values[5] = hex.Length > 4 ? Convert.ToInt32(hex.Substring(4, 2), 16) : 0; // 转换第三个字节
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("请输入有效的16进制数");
+                    return;
+                }
                 cmdList.Add((byte)values[3]);
                 cmdList.Add((byte)values[4]);
                 cmdList.Add((byte)values[5]);
@@ -626,8 +634,8 @@ namespace RalraRia
                     return; // 如果转换失败或范围不对，退出函数
                 }
                 // PhasePoint needs at least four hex digits. A shorter value, such as the "0"
-                // returned when no correction is needed, makes Substring throw, and the empty
-                // catch drops the frame. Only the first four digits are sent: "409650" goes out as
+                // returned when no correction is needed, makes Substring throw, and the catch
+                // shows the error instead of sending the frame. Only the first four digits are sent: "409650" goes out as
                 // 0x40, 0x96.
                 try
                 {
@@ -647,6 +655,7 @@ namespace RalraRia
                 catch (System.Exception ex)
                 {
                     // 处理可能的异常，例如转换异常等
+                    MessageBox.Show(ex.Message, "提示");
                 }
             }
         }

@@ -343,9 +343,17 @@ namespace RalraRia
                 string combinedTextBoxValues = checkoutsendtxt.Text;
 
                 int[] decimalValues = new int[6];
-                decimalValues[3] = Convert.ToInt32(combinedTextBoxValues.Substring(0, Math.Min(2, combinedTextBoxValues.Length)), 16);
-                decimalValues[4] = combinedTextBoxValues.Length > 2 ? Convert.ToInt32(combinedTextBoxValues.Substring(2, 2), 16) : 0;
-                decimalValues[5] = combinedTextBoxValues.Length > 4 ? Convert.ToInt32(combinedTextBoxValues.Substring(4, 2), 16) : 0;
+                try
+                {
+                    decimalValues[3] = Convert.ToInt32(combinedTextBoxValues.Substring(0, Math.Min(2, combinedTextBoxValues.Length)), 16);
+                    decimalValues[4] = combinedTextBoxValues.Length > 2 ? Convert.ToInt32(combinedTextBoxValues.Substring(2, 2), 16) : 0;
+                    decimalValues[5] = combinedTextBoxValues.Length > 4 ? Convert.ToInt32(combinedTextBoxValues.Substring(4, 2), 16) : 0;
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("请输入有效的16进制数", "提示");
+                    return;
+                }
                 Data.Add((byte)decimalValues[3]);
                 Data.Add((byte)decimalValues[4]);
                 Data.Add((byte)decimalValues[5]);
@@ -479,8 +487,9 @@ namespace RalraRia
                 byte[] response = await ZalneZa.driver.DebugCmd(Data.ToArray(), MyProduct.SlaveId, 6);
                 ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "提示");
             }
 
         }
