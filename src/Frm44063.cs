@@ -324,8 +324,11 @@ namespace RalraRia
             {
                 for (int i = 0; i < 2; i++)
                 {
-                    int CSPH = Convert.ToInt32(Txt_Phase.Text);
-                    double BXGL = Convert.ToDouble(ShowTextBoxes[6 + i].Text);
+                    if (!int.TryParse(Txt_Phase.Text, out int CSPH) || !double.TryParse(ShowTextBoxes[6 + i].Text, out double BXGL))
+                    {
+                        MessageBox.Show("请输入有效数字");
+                        return;
+                    }
                     if (BXGL > 0.7071)
                     {
                         // Each 0.00045 above 0.7071 counts as 2 steps. For example, a reading of
@@ -360,8 +363,11 @@ namespace RalraRia
             {
                 for (int i = 0; i < 3; i++)
                 {
-                    int CSPH = Convert.ToInt32(Txt_Phase.Text);
-                    double BXGL = Convert.ToDouble(ShowTextBoxes[6 + i].Text);
+                    if (!int.TryParse(Txt_Phase.Text, out int CSPH) || !double.TryParse(ShowTextBoxes[6 + i].Text, out double BXGL))
+                    {
+                        MessageBox.Show("请输入有效数字");
+                        return;
+                    }
                     if (BXGL > 0.7071)
                     {
                         double PH = Math.Round((BXGL - 0.7071) / 0.00045 * 2);
