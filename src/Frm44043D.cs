@@ -315,50 +315,49 @@ namespace RalraRia
                             }
                             else if (i >= 4 && i < 6)
                             {
-                                // Signed boxes divide the int from Fuc.Fuhao32 as float, not
-                                // double as the unsigned boxes do, so results carry only about
-                                // seven significant digits. If it returned -50000 with range 1,
-                                // the box would show -0.50000.
+                                // Signed boxes divide the int from Fuc.Fuhao32 in double, as the
+                                // unsigned boxes do. If it returned -50000 with range 1, the box
+                                // would show -0.50000.
                                 if (Aange1 == 1)
                                 {
                                     if (range < 10)
                                     {
                                         int aat = Fuc.Fuhao32(Convert.ToUInt32(combined));
-                                        ShowTextBoxes[i + 10].Text = ((aat / 100000f) * range).ToString("F5");
+                                        ShowTextBoxes[i + 10].Text = ((aat / 100000.0) * range).ToString("F5");
                                     }
                                     else
                                     {
                                         int aat = Fuc.Fuhao32(Convert.ToUInt32(combined));
-                                        ShowTextBoxes[i + 10].Text = ((aat / 100000f) * range).ToString();
+                                        ShowTextBoxes[i + 10].Text = ((aat / 100000.0) * range).ToString();
                                     }
                                 }
                                 else if (Aange1 == 0)
                                 {
-                                    // Same range bands as the unsigned boxes, divided in float.
+                                    // Same range bands as the unsigned boxes.
                                     if (range >= 2 && range <= 9)
                                     {
                                         int aat = Fuc.Fuhao32(Convert.ToUInt32(combined));
-                                        ShowTextBoxes[i + 10].Text = ((aat / 100000f)).ToString("F5");
+                                        ShowTextBoxes[i + 10].Text = ((aat / 100000.0)).ToString("F5");
                                     }
                                     else if (range >= 10 && range <= 99)
                                     {
                                         int aat = Fuc.Fuhao32(Convert.ToUInt32(combined));
-                                        ShowTextBoxes[i + 10].Text = ((aat / 10000f)).ToString("F4");
+                                        ShowTextBoxes[i + 10].Text = ((aat / 10000.0)).ToString("F4");
                                     }
                                     else if (range >= 100 && range <= 999)
                                     {
                                         int aat = Fuc.Fuhao32(Convert.ToUInt32(combined));
-                                        ShowTextBoxes[i + 10].Text = ((aat / 1000f)).ToString("F3");
+                                        ShowTextBoxes[i + 10].Text = ((aat / 1000.0)).ToString("F3");
                                     }
                                     else if (range >= 1000 && range <= 5000)
                                     {
                                         int aat = Fuc.Fuhao32(Convert.ToUInt32(combined));
-                                        ShowTextBoxes[i + 10].Text = ((aat / 100f)).ToString("F2");
+                                        ShowTextBoxes[i + 10].Text = ((aat / 100.0)).ToString("F2");
                                     }
                                     else if (range > 5000)
                                     {
                                         int aat = Fuc.Fuhao32(Convert.ToUInt32(combined));
-                                        ShowTextBoxes[i + 10].Text = ((aat / 100000f)).ToString("F5");
+                                        ShowTextBoxes[i + 10].Text = ((aat / 100000.0)).ToString("F5");
                                     }
                                 }
                             }
@@ -370,12 +369,12 @@ namespace RalraRia
                                     if (range1 < 10)
                                     {
                                         int aat = Fuc.Fuhao32(Convert.ToUInt32(combined));
-                                        ShowTextBoxes[i + 10].Text = ((aat / 100000f) * range1).ToString("F5");
+                                        ShowTextBoxes[i + 10].Text = ((aat / 100000.0) * range1).ToString("F5");
                                     }
                                     else
                                     {
                                         int aat = Fuc.Fuhao32(Convert.ToUInt32(combined));
-                                        ShowTextBoxes[i + 10].Text = ((aat / 100000f) * range1).ToString();
+                                        ShowTextBoxes[i + 10].Text = ((aat / 100000.0) * range1).ToString();
                                     }
                                 }
                                 else if (Aange2 == 0)
@@ -385,27 +384,27 @@ namespace RalraRia
                                     if (range1 >= 2 && range1 <= 9)
                                     {
                                         int aat = Fuc.Fuhao32(Convert.ToUInt32(combined));
-                                        ShowTextBoxes[i + 10].Text = ((aat / 100000f)).ToString("F5");
+                                        ShowTextBoxes[i + 10].Text = ((aat / 100000.0)).ToString("F5");
                                     }
                                     else if (range1 >= 10 && range1 <= 99)
                                     {
                                         int aat = Fuc.Fuhao32(Convert.ToUInt32(combined));
-                                        ShowTextBoxes[i + 10].Text = ((aat / 10000f)).ToString("F4");
+                                        ShowTextBoxes[i + 10].Text = ((aat / 10000.0)).ToString("F4");
                                     }
                                     else if (range1 >= 100 && range1 <= 999)
                                     {
                                         int aat = Fuc.Fuhao32(Convert.ToUInt32(combined));
-                                        ShowTextBoxes[i + 10].Text = ((aat / 1000f)).ToString("F3");
+                                        ShowTextBoxes[i + 10].Text = ((aat / 1000.0)).ToString("F3");
                                     }
                                     else if (range1 >= 1000 && range1 <= 5000)
                                     {
                                         int aat = Fuc.Fuhao32(Convert.ToUInt32(combined));
-                                        ShowTextBoxes[i + 10].Text = ((aat / 100f)).ToString("F2");
+                                        ShowTextBoxes[i + 10].Text = ((aat / 100.0)).ToString("F2");
                                     }
                                     else if (range1 > 5000)
                                     {
                                         int aat = Fuc.Fuhao32(Convert.ToUInt32(combined));
-                                        ShowTextBoxes[i + 10].Text = ((aat / 100000f)).ToString("F5");
+                                        ShowTextBoxes[i + 10].Text = ((aat / 100000.0)).ToString("F5");
                                     }
                                 }
                             }

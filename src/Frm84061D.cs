@@ -238,8 +238,7 @@ namespace RalraRia
                     {
                         // Registers 24-35 are the same word pairs, this time for the 极性 row. The
                         // only differences from the loop above are that the joined value passes
-                        // through Fuhao32, the int result is divided in float precision, and boxes
-                        // 18-23 are written.
+                        // through Fuhao32 and boxes 18-23 are written.
                         string allHighString = Calc(i * 2 + 24, message[i * 2 + 24]); // 高值
                         string allLowString = Calc(i * 2 + 25, message[i * 2 + 25]); // 低值
                         string combinedHexString_1 = int.Parse(allHighString).ToString("X4") + "" + int.Parse(allLowString).ToString("X4");
@@ -254,27 +253,27 @@ namespace RalraRia
                                 if (min1 > 1 && min1 <= 9)
                                 {
                                     int value_1 = RalraRia.Business.Fuc.Fuhao32(Convert.ToUInt32(convertedValue));
-                                    this.ShowTextBoxes[i + 18].Text = (value_1 / 100000.0f).ToString("F5");
+                                    this.ShowTextBoxes[i + 18].Text = (value_1 / 100000.0).ToString("F5");
                                 }
                                 else if (min1 >= 10 && min1 <= 99)
                                 {
                                     int value_2 = RalraRia.Business.Fuc.Fuhao32(Convert.ToUInt32(convertedValue));
-                                    this.ShowTextBoxes[i + 18].Text = (value_2 / 10000.0f).ToString("F4");
+                                    this.ShowTextBoxes[i + 18].Text = (value_2 / 10000.0).ToString("F4");
                                 }
                                 else if (min1 >= 100 && min1 <= 999)
                                 {
                                     int value_3 = RalraRia.Business.Fuc.Fuhao32(Convert.ToUInt32(convertedValue));
-                                    this.ShowTextBoxes[i + 18].Text = (value_3 / 1000.0f).ToString("F3");
+                                    this.ShowTextBoxes[i + 18].Text = (value_3 / 1000.0).ToString("F3");
                                 }
                                 else if (min1 >= 1000 && min1 <= 5000)
                                 {
                                     int value_4 = RalraRia.Business.Fuc.Fuhao32(Convert.ToUInt32(convertedValue));
-                                    this.ShowTextBoxes[i + 18].Text = (value_4 / 100.0f).ToString("F2");
+                                    this.ShowTextBoxes[i + 18].Text = (value_4 / 100.0).ToString("F2");
                                 }
                                 else
                                 {
                                     int value_5 = RalraRia.Business.Fuc.Fuhao32(Convert.ToUInt32(convertedValue));
-                                    this.ShowTextBoxes[i + 18].Text = ((value_5 / 100000.0f) * min1).ToString("F5");
+                                    this.ShowTextBoxes[i + 18].Text = ((value_5 / 100000.0) * min1).ToString("F5");
                                 }
                             }
                             else if (i >= 3 && i < 6)
@@ -283,27 +282,27 @@ namespace RalraRia
                                 if (max2 > 1 && max2 <= 9)
                                 {
                                     int value_1 = RalraRia.Business.Fuc.Fuhao32(Convert.ToUInt32(convertedValue));
-                                    this.ShowTextBoxes[i + 18].Text = (value_1 / 100000.0f).ToString("F5");
+                                    this.ShowTextBoxes[i + 18].Text = (value_1 / 100000.0).ToString("F5");
                                 }
                                 else if (max2 >= 10 && max2 <= 99)
                                 {
                                     int value_2 = RalraRia.Business.Fuc.Fuhao32(Convert.ToUInt32(convertedValue));
-                                    this.ShowTextBoxes[i + 18].Text = (value_2 / 10000.0f).ToString("F4");
+                                    this.ShowTextBoxes[i + 18].Text = (value_2 / 10000.0).ToString("F4");
                                 }
                                 else if (max2 >= 100 && max2 <= 999)
                                 {
                                     int value_3 = RalraRia.Business.Fuc.Fuhao32(Convert.ToUInt32(convertedValue));
-                                    this.ShowTextBoxes[i + 18].Text = (value_3 / 1000.0f).ToString("F3");
+                                    this.ShowTextBoxes[i + 18].Text = (value_3 / 1000.0).ToString("F3");
                                 }
                                 else if (max2 >= 1000 && max2 <= 5000)
                                 {
                                     int value_4 = RalraRia.Business.Fuc.Fuhao32(Convert.ToUInt32(convertedValue));
-                                    this.ShowTextBoxes[i + 18].Text = (value_4 / 100.0f).ToString("F2");
+                                    this.ShowTextBoxes[i + 18].Text = (value_4 / 100.0).ToString("F2");
                                 }
                                 else
                                 {
                                     int value_5 = RalraRia.Business.Fuc.Fuhao32(Convert.ToUInt32(convertedValue));
-                                    this.ShowTextBoxes[i + 18].Text = ((value_5 / 100000.0f) * max2).ToString("F5");
+                                    this.ShowTextBoxes[i + 18].Text = ((value_5 / 100000.0) * max2).ToString("F5");
                                 }
                             }
                         }
@@ -446,7 +445,7 @@ namespace RalraRia
                             // and 24 data bytes, so the data starts at offset 9.
                             byte[] response = await ZalneZa.driver.DebugCmd(content.ToArray(), MyProduct.SlaveId, 33);
                             await Task.Delay(50);
-                            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+                            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
 
 
                             // A wrong length counts as an error and leaves boxes 24-29 and the
@@ -534,7 +533,7 @@ namespace RalraRia
 
                             byte[] response = await ZalneZa.driver.DebugCmd(content.ToArray(), MyProduct.SlaveId, 29);
                             await Task.Delay(50);
-                            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+                            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
 
 
                             if (response == null || response.Length != 29)
@@ -623,7 +622,7 @@ namespace RalraRia
             content.AddRange(crc);
 
             byte[] response = await ZalneZa.driver.DebugCmd(content.ToArray(), MyProduct.SlaveId, 6);
-            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
 
 
         }
@@ -648,7 +647,7 @@ namespace RalraRia
             content.AddRange(crc);
 
             byte[] response = await ZalneZa.driver.DebugCmd(content.ToArray(), MyProduct.SlaveId, 6);
-            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
 
 
         }
@@ -673,7 +672,7 @@ namespace RalraRia
             content.AddRange(crc);
 
             byte[] response = await ZalneZa.driver.DebugCmd(content.ToArray(), MyProduct.SlaveId, 6);
-            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
         }
 
         /// <summary>
@@ -695,7 +694,7 @@ namespace RalraRia
             content.AddRange(crc);
 
             byte[] response = await ZalneZa.driver.DebugCmd(content.ToArray(), MyProduct.SlaveId, 6);
-            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
         }
 
         /// <summary>
@@ -717,7 +716,7 @@ namespace RalraRia
             content.AddRange(crc);
 
             byte[] response = await ZalneZa.driver.DebugCmd(content.ToArray(), MyProduct.SlaveId, 6);
-            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
         }
 
         /// <summary>
@@ -739,7 +738,7 @@ namespace RalraRia
             content.AddRange(crc);
 
             byte[] response = await ZalneZa.driver.DebugCmd(content.ToArray(), MyProduct.SlaveId, 6);
-            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
         }
 
         /// <summary>
@@ -761,7 +760,7 @@ namespace RalraRia
             content.AddRange(crc);
 
             byte[] response = await ZalneZa.driver.DebugCmd(content.ToArray(), MyProduct.SlaveId, 6);
-            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
         }
 
         /// <summary>
@@ -783,7 +782,7 @@ namespace RalraRia
             content.AddRange(crc);
 
             byte[] response = await ZalneZa.driver.DebugCmd(content.ToArray(), MyProduct.SlaveId, 6);
-            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(response.Length.ToString());
+            ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response?.Length ?? 0).ToString());
         }
 
         /// <summary>
