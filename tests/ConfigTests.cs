@@ -44,25 +44,35 @@ namespace RalraRia.Tests
             using (var main = sim.Connect())
             using (var config = Open(main))
             {
+                // each write handler runs on past its awaited task and reports on the main form
+                var labBytes = Sim.Field<Label>(main, "labBytes");
+                labBytes.Text = "";
                 Sim.Field<TextBox>(config, "txtZero").Text = "7";
                 Sim.Click(config, "btnSetZero");
                 Assert.True(Sim.WaitFor(() => sim.Device.Registers[78] == 7));
+                Assert.True(Sim.WaitFor(() => labBytes.Text == "字节数：0"));
 
+                labBytes.Text = "";
                 Sim.Field<RadioButton>(config, "rdo5").Checked = true;
                 Sim.Click(config, "btnSetTime");
                 Assert.True(Sim.WaitFor(() => sim.Device.Registers[79] == 5));
+                Assert.True(Sim.WaitFor(() => labBytes.Text == "字节数：0"));
 
+                labBytes.Text = "";
                 Sim.Field<ComboBox>(config, "cBoxBaudRate").SelectedIndex = 3;
                 Sim.Click(config, "button1");
                 Assert.True(Sim.WaitFor(() => sim.Device.Registers[81] == 7));
+                Assert.True(Sim.WaitFor(() => labBytes.Text == "字节数：0"));
 
                 Sim.Field<RadioButton>(config, "rdoEven2").Checked = true;
                 Sim.Click(config, "btnSetCheck");
                 Assert.True(Sim.WaitFor(() => sim.Device.Registers[82] == 2));
 
+                labBytes.Text = "";
                 Sim.Field<DomainUpDown>(config, "UpAddr").Text = "9";
                 Sim.Click(config, "btnSetBranch");
                 Assert.True(Sim.WaitFor(() => sim.Device.Registers[80] == 9));
+                Assert.True(Sim.WaitFor(() => labBytes.Text == "字节数：0"));
                 Sim.Click(main, "btnOpen");
             }
         }

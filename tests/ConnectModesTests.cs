@@ -24,6 +24,8 @@ namespace RalraRia.Tests
                 Sim.Field<TextBox>(main, "txtPort").Text = port.ToString();
                 Sim.Click(main, "btnOpen");
                 Assert.Equal(0, ZalneZa.StatusFlag);
+                // a client that never answers does not keep the device from being read
+                using (var silent = new TcpClient("127.0.0.1", port))
                 using (var client = new TcpClient("127.0.0.1", port))
                 {
                     new Thread(() => { try { device.ServeTcp(client.GetStream()); } catch (System.Exception) { } }) { IsBackground = true }.Start();

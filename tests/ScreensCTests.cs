@@ -55,6 +55,7 @@ namespace RalraRia.Tests
                     Assert.True(Sim.WaitFor(() => Box(frm, 32) == "65.538"));
                     Assert.Equal("5", Box(frm, 6));
                     Assert.Equal("-0.02", Box(frm, 14));
+                    Assert.True(Sim.WaitFor(() => frm.AddrMatches.Find(m => m.Name == "1路正有功电度").Value == "65.538"));
                     frm.Close();
                     Sim.Click(main, "btnOpen");
                 }
@@ -71,6 +72,7 @@ namespace RalraRia.Tests
                 sim.Device.Registers[16] = 0xFFFF;   // 1路温度 high word
                 sim.Device.Registers[17] = 0xFC18;   // low word: -1000 thousandths
                 sim.Device.Registers[58] = 10000;    // C相基波有功: full scale 10 * 20
+                sim.Device.Registers[53] = 5000;     // A相基波电流: half of the current range 20
                 using (var main = sim.Connect())
                 {
                     var frm = main.OpenScreen(typeof(Frm4042));
@@ -78,6 +80,7 @@ namespace RalraRia.Tests
                     Assert.Equal("5", Box(frm, 0));
                     Assert.Equal("-1.000", Box(frm, 16));
                     Assert.Equal("200", Box(frm, 54));
+                    Assert.Equal("10", Box(frm, 49));
                     frm.Close();
                     Sim.Click(main, "btnOpen");
                 }

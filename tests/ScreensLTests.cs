@@ -16,6 +16,7 @@ namespace RalraRia.Tests
                 sim.Device.Registers[2] = 5000;     // UA相电压, half of range1
                 sim.Device.Registers[33] = 1;       // KWH1 high word
                 sim.Device.Registers[34] = 500;     // (65536 + 500) / 1000 -> 66.036
+                sim.Device.Registers[35] = 0x8000;  // KWH2 high word past int's range
                 sim.Device.Registers[101] = 10000;  // UAB线电压 (second block), full range1
                 using (var main = sim.Connect())
                 using (var frm = main.OpenScreen(typeof(Frm40744)))
@@ -25,6 +26,7 @@ namespace RalraRia.Tests
                     Assert.Equal("50", frm.ShowTextBoxes[1].Text);
                     Assert.Equal((range1 / 2f).ToString(), frm.ShowTextBoxes[2].Text);
                     Assert.Equal("66.036", frm.ShowTextBoxes[33].Text);
+                    Assert.Equal((2147483648u / 1000f).ToString(), frm.ShowTextBoxes[34].Text);
                     Assert.Equal(((float)range1).ToString(), frm.ShowTextBoxes[85].Text);
                     Assert.Equal("66.036", frm.AddrMatches.Find(m => m.Name == "KWH1").Value);
                     Assert.Equal(frm.ShowTextBoxes[85].Text, frm.AddrMatches.Find(m => m.Name == "UAB线电压").Value);

@@ -16,6 +16,7 @@ namespace RalraRia.Tests
                 sim.Device.Registers[48] = 5000;      // 总频率 in hundredths
                 sim.Device.Registers[0x200] = 4990;   // 频率A1, second read at 0x200
                 sim.Device.Registers[0x20C] = 5000;   // 线电压A1: half of range 10
+                sim.Device.Registers[0x217] = 5000;   // 线电压C4, the last box
                 using (var main = sim.Connect())
                 {
                     var frm = main.OpenScreen(typeof(Frm40414));
@@ -27,6 +28,11 @@ namespace RalraRia.Tests
                     // the record keeps the frequencies in its last entries
                     Assert.True(Sim.WaitFor(() => frm.AddrMatches[81].Value == "49.90"));
                     Assert.Equal("频率A1", frm.AddrMatches[81].Name);
+                    Assert.True(Sim.WaitFor(() => Sim.Field<TextBox>(frm, "txtLine101").Text == "5.0000"));
+                    // the record takes the new reading, not the one before it
+                    sim.Device.Registers[0x200] = 5010;
+                    Assert.True(Sim.WaitFor(() => Sim.Field<TextBox>(frm, "txtLine78").Text == "50.10"));
+                    Assert.Equal("50.10", frm.AddrMatches[81].Value);
                     frm.Close();
                     Sim.Click(main, "btnOpen");
                 }
