@@ -111,9 +111,6 @@ namespace RalraRia.Business
         void initTimer()
         {
             int interval = 800;
-            // The first Timer is replaced before anything uses it; only the second gets the
-            // handler.
-            _timer = new System.Timers.Timer(interval);
             _timer = new System.Timers.Timer(interval);
             _timer.Elapsed += OnTimedEvent;
             _timer.Enabled = true;
