@@ -541,12 +541,12 @@ namespace RalraRia.Modbus
 			// bytes plus the 2 CRC bytes that follow.
 			cmd1.AddRange(new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x08 });
 
-			cmd2.Add((byte)Convert.ToByte(255));
-			cmd2.Add((byte)Convert.ToByte(206));
-			cmd2.Add((byte)Convert.ToByte(10));
-			cmd2.Add((byte)Convert.ToByte(48));
-			cmd2.Add((byte)Convert.ToByte(82));
-			cmd2.Add((byte)Convert.ToByte(83));
+			cmd2.Add(Convert.ToByte(255));
+			cmd2.Add(Convert.ToByte(206));
+			cmd2.Add(Convert.ToByte(10));
+			cmd2.Add(Convert.ToByte(48));
+			cmd2.Add(Convert.ToByte(82));
+			cmd2.Add(Convert.ToByte(83));
 			var bytes = ModbusFunc.CRC16(cmd2.ToArray());
 
 			query.AddRange(cmd1);
@@ -559,12 +559,12 @@ namespace RalraRia.Modbus
 		public override byte[] DebugValue1(byte slaveId = 1)
 		{
 			var query = new List<byte>();
-			query.Add((byte)Convert.ToByte(255));
-			query.Add((byte)Convert.ToByte(206));
-			query.Add((byte)Convert.ToByte(26));
-			query.Add((byte)Convert.ToByte(49));
-			query.Add((byte)Convert.ToByte(82));
-			query.Add((byte)Convert.ToByte(83));
+			query.Add(Convert.ToByte(255));
+			query.Add(Convert.ToByte(206));
+			query.Add(Convert.ToByte(26));
+			query.Add(Convert.ToByte(49));
+			query.Add(Convert.ToByte(82));
+			query.Add(Convert.ToByte(83));
 			var bytes = ModbusFunc.CRC16(query.ToArray());
 			query.AddRange(bytes);
 
@@ -574,12 +574,12 @@ namespace RalraRia.Modbus
 		public override byte[] DebugValue2(byte slaveId = 1)
 		{
 			var query = new List<byte>();
-			query.Add((byte)Convert.ToByte(255));
-			query.Add((byte)Convert.ToByte(206));
-			query.Add((byte)Convert.ToByte(26));
-			query.Add((byte)Convert.ToByte(51));
-			query.Add((byte)Convert.ToByte(82));
-			query.Add((byte)Convert.ToByte(83));
+			query.Add(Convert.ToByte(255));
+			query.Add(Convert.ToByte(206));
+			query.Add(Convert.ToByte(26));
+			query.Add(Convert.ToByte(51));
+			query.Add(Convert.ToByte(82));
+			query.Add(Convert.ToByte(83));
 			var bytes = ModbusFunc.CRC16(query.ToArray());
 			query.AddRange(bytes);
 
@@ -589,12 +589,12 @@ namespace RalraRia.Modbus
 		public override byte[] DebugValueInit2(byte slaveId = 1)
 		{
 			var query = new List<byte>();
-			query.Add((byte)Convert.ToByte(255));
-			query.Add((byte)Convert.ToByte(206));
-			query.Add((byte)Convert.ToByte(26));
-			query.Add((byte)Convert.ToByte(52));
-			query.Add((byte)Convert.ToByte(82));
-			query.Add((byte)Convert.ToByte(83));
+			query.Add(Convert.ToByte(255));
+			query.Add(Convert.ToByte(206));
+			query.Add(Convert.ToByte(26));
+			query.Add(Convert.ToByte(52));
+			query.Add(Convert.ToByte(82));
+			query.Add(Convert.ToByte(83));
 			var bytes = ModbusFunc.CRC16(query.ToArray());
 			query.AddRange(bytes);
 
@@ -604,12 +604,12 @@ namespace RalraRia.Modbus
 		public override byte[] DebugPhaseInit(byte value, byte slaveId = 1)
 		{
 			var query = new List<byte>();
-			query.Add((byte)Convert.ToByte(255));
-			query.Add((byte)Convert.ToByte(206));
-			query.Add((byte)Convert.ToByte(26));
-			query.Add((byte)Convert.ToByte(55));
+			query.Add(Convert.ToByte(255));
+			query.Add(Convert.ToByte(206));
+			query.Add(Convert.ToByte(26));
+			query.Add(Convert.ToByte(55));
 			query.Add(value);
-			query.Add((byte)Convert.ToByte(83));
+			query.Add(Convert.ToByte(83));
 
 			var bytes = ModbusFunc.CRC16(query.ToArray());
 			query.AddRange(bytes);
@@ -632,10 +632,10 @@ namespace RalraRia.Modbus
 
 			if (line < 49)
 			{
-				cmd2[0] = (byte)Convert.ToByte(slaveId);
-				cmd2[1] = (byte)Convert.ToByte(206);
-				cmd2[2] = (byte)Convert.ToByte(26);
-				cmd2[3] = (byte)Convert.ToByte(line);
+				cmd2[0] = Convert.ToByte(slaveId);
+				cmd2[1] = Convert.ToByte(206);
+				cmd2[2] = Convert.ToByte(26);
+				cmd2[3] = Convert.ToByte(line);
 
 				if (isHand)
 				{
