@@ -330,28 +330,19 @@ namespace RalraRia
                                 ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response1?.Length ?? 0).ToString());
                                 // 提取所需的数据部分
                                 byte[] validData1 = new byte[48];
-                                // Data starts at offset 9, after the 6 header bytes and the
-                                // address, function and byte-count bytes.
-                                if (response1 != null && response1.Length == 57)
-                                    Array.Copy(response1, 9, validData1, 0, 48);
                                 await Task.Delay(50); // 延时50毫秒
                                 // Only a reply of exactly the expected length counts as a good
                                 // read. Any other length increments ErrCount and ends the method
                                 // before any text box is changed.
                                 if (response1 != null && response1.Length == 57)
                                 {
+                                    // Data starts at offset 9, after the 6 header bytes and the
+                                    // address, function and byte-count bytes.
+                                    Array.Copy(response1, 9, validData1, 0, 48);
                                  try
                                 {
                                         Invoke(new Action(() =>
                                         {
-                                            // AddrMatches 81 to 104 are filled from ShowTextBoxes
-                                            // 77 to 100. At this point the boxes still hold the
-                                            // previous read; the loop further down stores the
-                                            // new values once the boxes are refreshed.
-                                            for (int ii = 0; ii < 24 && ii + 81 < AddrMatches.Count; ii++)//赋值
-                                            {
-                                                AddrMatches[ii+81].Value = ShowTextBoxes[ii + 77].Text;
-                                            }
                                         // ReadCount goes up on both success and failure, so it
                                         // counts attempts and ErrCount counts failures.
                                         MyProduct.ReadCount++;
@@ -407,6 +398,8 @@ namespace RalraRia
                                             // 显示后12个数据（12到23索引）的值
                                             ShowTextBoxes[ccV_ZIndex].Text = ((rawValue / 10000.0f) * range).ToString("F4");
                                         }
+                                        // Box 77 + i is stored in AddrMatches[81 + i] while
+                                        // entries last.
                                         if (ccV_ZIndex + 4 < AddrMatches.Count) AddrMatches[ccV_ZIndex + 4].Value = ShowTextBoxes[ccV_ZIndex].Text;
                                     }
 
@@ -434,21 +427,16 @@ namespace RalraRia
                                 ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText((response1?.Length ?? 0).ToString());
                                 // 提取所需的数据部分
                                 byte[] validData = new byte[48]; // 对应0到47的数据字节
-                                // Offset 3 skips the address, function and byte-count bytes. The
-                                // trailing CRC bytes are not copied.
-                                if (response1 != null && response1.Length == 53)
-                                    Array.Copy(response1, 3, validData, 0, 48);
                                 if (response1 != null && response1.Length == 53)
                                 {
+                                    // Offset 3 skips the address, function and byte-count bytes.
+                                    // The trailing CRC bytes are not copied.
+                                    Array.Copy(response1, 3, validData, 0, 48);
                                     // 使用Invoke确保在UI线程中执行代码  
                                     try
                                     {
                                         Invoke(new Action(() =>
                                         {
-                                            for (int ii = 0; ii < 24 && ii + 81 < AddrMatches.Count; ii++)//赋值
-                                            {
-                                                AddrMatches[ii + 81].Value = ShowTextBoxes[ii + 77].Text;
-                                            }
                                             MyProduct.ReadCount++;
                                             labErrCount.Text = MyProduct.ErrCount.ToString();
                                             labReadCount.Text = MyProduct.ReadCount.ToString();

@@ -324,15 +324,9 @@ namespace RalraRia
                             Array.Copy(response, 9, validData, 0, 16);
                             try
                             {
-                                // This copies the text still in ShowTextBoxes[24..31] into
-                                // AddrMatches[12..19] before the loop below writes the new
-                                // readings. The loop then stores each new reading in
-                                // AddrMatches as well.
+                                // The loop below stores each new reading in AddrMatches[12..19]
+                                // as it is shown.
                                 this.Invoke((Action)(() => {
-                                    for (int i = 0; i < 8; i++)
-                                    {
-                                        this.AddrMatches[i + 12].Value = this.ShowTextBoxes[i + 24].Text;
-                                    }
                                     MyProduct.ReadCount++; //读取次数+1
                                     this.labErrCount.Text = MyProduct.ErrCount.ToString();
                                     this.labReadCount.Text = MyProduct.ReadCount.ToString();
@@ -405,14 +399,10 @@ namespace RalraRia
                             Array.Copy(response, 3, validData, 0, 16);
                             try
                             {
-                                // As in the TCP branch, AddrMatches[12..19] get the old text here
-                                // and the new readings in the loop below.
+                                // As in the TCP branch, the loop below stores the new readings in
+                                // AddrMatches[12..19].
                                 this.Invoke((Action)(() =>
                                 {
-                                    for (int i = 0; i < 8; i++)
-                                    {
-                                        this.AddrMatches[i + 12].Value = this.ShowTextBoxes[i + 24].Text;
-                                    }
                                     MyProduct.ReadCount++; //读取次数+1
                                     this.labErrCount.Text = MyProduct.ErrCount.ToString();
                                     this.labReadCount.Text = MyProduct.ReadCount.ToString();
@@ -516,13 +506,9 @@ namespace RalraRia
 
                                 try
                                 {
-                                    // As in 温度读取, AddrMatches[4..11] get the old text here and
-                                    // the new readings in the loop below.
+                                    // As in 温度读取, the loop below stores the new readings in
+                                    // AddrMatches[4..11].
                                     this.Invoke((Action)(() => {
-                                        for (int i = 0; i < 8; i++)
-                                        {
-                                            this.AddrMatches[i + 4].Value = this.ShowTextBoxes[i].Text;
-                                        }
                                         MyProduct.ReadCount++; //读取次数+1
                                         this.labErrCount.Text = MyProduct.ErrCount.ToString();
                                         this.labReadCount.Text = MyProduct.ReadCount.ToString();
@@ -593,10 +579,6 @@ namespace RalraRia
                                 try
                                 {
                                     this.Invoke((Action)(() => {
-                                        for (int i = 0; i < 8; i++)
-                                        {
-                                            this.AddrMatches[i + 4].Value = this.ShowTextBoxes[i].Text;
-                                        }
                                         MyProduct.ReadCount++; //读取次数+1
                                         this.labErrCount.Text = MyProduct.ErrCount.ToString();
                                         this.labReadCount.Text = MyProduct.ReadCount.ToString();
@@ -669,10 +651,6 @@ namespace RalraRia
                                 {
                                     this.Invoke((Action)(() =>
                                     {
-                                        for (int i = 0; i < 8; i++)
-                                        {
-                                            this.AddrMatches[i + 4].Value = this.ShowTextBoxes[i].Text;
-                                        }
                                         MyProduct.ReadCount++; //读取次数+1
                                         this.labErrCount.Text = MyProduct.ErrCount.ToString();
                                         this.labReadCount.Text = MyProduct.ReadCount.ToString();
@@ -735,10 +713,6 @@ namespace RalraRia
                                 try
                                 {
                                     this.Invoke((Action)(() => {
-                                        for (int i = 0; i < 8; i++)
-                                        {
-                                            this.AddrMatches[i + 4].Value = this.ShowTextBoxes[i].Text;
-                                        }
                                         MyProduct.ReadCount++; //读取次数+1
                                         this.labErrCount.Text = MyProduct.ErrCount.ToString();
                                         this.labReadCount.Text = MyProduct.ReadCount.ToString();
