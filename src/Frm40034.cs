@@ -146,10 +146,13 @@ namespace RalraRia
                         ShowTextBoxes[i].Text = Calc(i, message[i]);
                     }
                     // Registers 16–23 are taken in pairs: (16,17) fill box 16, (18,19) box 17, up
-                    // to (22,23) box 19.
+                    // to (22,23) box 19. Each pair is one 32-bit energy count, high word first,
+                    // scaled as Calc scales energy.
+                    int.TryParse(txtRange1.Text, out int energyRange1);
+                    int.TryParse(txtRange2.Text, out int energyRange2);
                     for (int i = 0; i < 4; i++)
                     {
-                        ShowTextBoxes[i + 16].Text = Calc(message[i * 2 + 16], message[i * 2 + 17]);
+                        ShowTextBoxes[i + 16].Text = (((long)message[i * 2 + 16] << 16 | message[i * 2 + 17]) * energyRange1 * energyRange2 / (double)3600000).ToString();
                     }
 
                     // Registers 24–29 fill boxes 20–25, so from here on the box index is the
@@ -161,7 +164,7 @@ namespace RalraRia
                     // Pairs (30,31), (32,33) and (34,35) fill boxes 26–28.
                     for (int i = 0; i < 3; i++)
                     {
-                        ShowTextBoxes[i + 26].Text = Calc(message[i * 2 + 30], message[i * 2 + 31]);
+                        ShowTextBoxes[i + 26].Text = (((long)message[i * 2 + 30] << 16 | message[i * 2 + 31]) * energyRange1 * energyRange2 / (double)3600000).ToString();
                     }
                     // Registers 36–38 fill boxes 29–31.
                     for (int i = 0; i < 3; i++)
@@ -172,7 +175,7 @@ namespace RalraRia
                     // register, which the length check at the top guarantees exists.
                     for (int i = 0; i < 3; i++)
                     {
-                        ShowTextBoxes[i + 32].Text = Calc(message[i * 2 + 39], message[i * 2 + 40]);
+                        ShowTextBoxes[i + 32].Text = (((long)message[i * 2 + 39] << 16 | message[i * 2 + 40]) * energyRange1 * energyRange2 / (double)3600000).ToString();
                     }
 
                     // Skips Init's four header rows; Init's 39 rows leave room for 35 boxes, and
@@ -335,11 +338,11 @@ namespace RalraRia
         {
             List<byte> cmdList = new List<byte>();
             cmdList.Add(GetSlaveId());
-            cmdList.Add(GetSlaveId());
-            cmdList.Add(GetSlaveId());
             cmdList.Add(0xCE);
             cmdList.Add(0x0A);
             cmdList.Add(0x31);
+            cmdList.Add(0x52);
+            cmdList.Add(0x53);
             //添加校验码，1~6 的crc校验，校验码为7,8位
 
             byte[] item = ModbusFunc.CRC16(cmdList.ToArray());

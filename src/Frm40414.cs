@@ -431,13 +431,16 @@ for (int i = 0; i < 28; i++)
 {
 ShowTextBoxes[i].Text = Calc(i, message[i]);
 }
+int.TryParse(txtRange1.Text, out int energyRange1);
+int.TryParse(txtRange2.Text, out int energyRange2);
 for (int i = 0; i < 4; i++)
 {
 // Registers 28..35 are read as four pairs, one pair per group, and each pair becomes one box
 // 28..31. Example: i = 2 reads message[32] and message[33] into box 30. This is the only place
 // where box index and register index part ways. Box n holds register n below 28, and register n +
-// 4 from box 32 on.
-ShowTextBoxes[i + 28].Text = Calc(message[i * 2 + 28], message[i * 2 + 29]);
+// 4 from box 32 on. The first register of a pair is the high word of one 32-bit count, scaled as
+// Calc scales energy.
+ShowTextBoxes[i + 28].Text = (((long)message[i * 2 + 28] << 16 | message[i * 2 + 29]) * energyRange1 * energyRange2 / 3600000f).ToString();
 }
 // Q P S COS PF ，1 2 3 4 组
 for (int i = 0; i < 45; i++)

@@ -16,6 +16,8 @@ namespace RalraRia.Tests
                 sim.Device.Registers[6] = 5000;     // F频率 in hundredths -> 50
                 sim.Device.Registers[7] = 0xD8F0;   // 1路有功功率, signed -10000 -> -1 * 10 * 20
                 sim.Device.Registers[10] = 7071;    // 1路功率因数
+                sim.Device.Registers[16] = 9;       // first energy pair, high word first:
+                sim.Device.Registers[17] = 4176;    // 594000 * 10 * 20 / 3600000 -> 33
                 using (var main = sim.Connect())
                 using (var frm = main.OpenScreen(typeof(Frm40034)))
                 {
@@ -24,6 +26,7 @@ namespace RalraRia.Tests
                     Assert.Equal("50", Sim.Field<TextBox>(frm, "txtLine7").Text);
                     Assert.Equal("-200", Sim.Field<TextBox>(frm, "txtLine8").Text);
                     Assert.Equal("0.7071", Sim.Field<TextBox>(frm, "txtLine11").Text);
+                    Assert.Equal("33", Sim.Field<TextBox>(frm, "txtLine17").Text);
                     // Row 4 + 10 carries box 10 under its own name in the saved file.
                     Assert.Equal("1路功率因数", frm.AddrMatches[14].Name);
                     Assert.Equal("0.7071", frm.AddrMatches[14].Value);

@@ -14,6 +14,8 @@ namespace RalraRia.Tests
                 sim.Device.Registers[0] = 5000;       // IA1: half of range 10
                 sim.Device.Registers[36] = 0xEC78;    // PA1, signed: -5000 / 10000 * 10 * 20
                 sim.Device.Registers[48] = 5000;      // 总频率 in hundredths
+                sim.Device.Registers[30] = 9;         // 2组有功电量, high word: 594000 * 10 * 20 / 3600000
+                sim.Device.Registers[31] = 4176;
                 sim.Device.Registers[0x200] = 4990;   // 频率A1, second read at 0x200
                 sim.Device.Registers[0x20C] = 5000;   // 线电压A1: half of range 10
                 sim.Device.Registers[0x217] = 5000;   // 线电压C4, the last box
@@ -24,6 +26,7 @@ namespace RalraRia.Tests
                     Assert.Equal("5", Sim.Field<TextBox>(frm, "txtLine1").Text);
                     Assert.Equal("-100", Sim.Field<TextBox>(frm, "txtLine33").Text);
                     Assert.Equal("50", Sim.Field<TextBox>(frm, "txtLine45").Text);
+                    Assert.Equal("33", Sim.Field<TextBox>(frm, "txtLine30").Text);
                     Assert.Equal("49.90", Sim.Field<TextBox>(frm, "txtLine78").Text);
                     // the record keeps the frequencies in its last entries
                     Assert.True(Sim.WaitFor(() => frm.AddrMatches[81].Value == "49.90"));
