@@ -35,6 +35,10 @@ namespace RalraRia
             AddrMatches.Add(new Business.AddrMatch() { Addr = 0, Name = "第2通道(16位无符号)", Value = "" });
             AddrMatches.Add(new Business.AddrMatch() { Addr = 0, Name = "第3通道(16位无符号)", Value = "" });
             AddrMatches.Add(new Business.AddrMatch() { Addr = 0, Name = "第4通道(16位无符号)", Value = "" });
+            AddrMatches.Add(new Business.AddrMatch() { Addr = 0, Name = "第1通道极性(16位有符号)", Value = "" });
+            AddrMatches.Add(new Business.AddrMatch() { Addr = 0, Name = "第2通道极性(16位有符号)", Value = "" });
+            AddrMatches.Add(new Business.AddrMatch() { Addr = 0, Name = "第3通道极性(16位有符号)", Value = "" });
+            AddrMatches.Add(new Business.AddrMatch() { Addr = 0, Name = "第4通道极性(16位有符号)", Value = "" });
             AddrMatches.Add(new Business.AddrMatch() { Addr = 0, Name = "1路功率(16位无符号)", Value = "" });
             AddrMatches.Add(new Business.AddrMatch() { Addr = 0, Name = "2路功率(16位无符号)", Value = "" });
             AddrMatches.Add(new Business.AddrMatch() { Addr = 0, Name = "第1通道(32位无符号)", Value = "" });

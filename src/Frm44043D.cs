@@ -53,9 +53,9 @@ namespace RalraRia
 
         /// <summary>
         /// Sets the read window to 26 registers from address 0; GetDataEvent checks every reply
-        /// against that length. Then appends 18 entries to AddrMatches, all with address 0: the
-        /// model, the serial number as typed when Init runs, the two ranges, and fourteen empty
-        /// values filled after each good poll.
+        /// against that length. Then appends 22 entries to AddrMatches, all with address 0: the
+        /// model, the serial number as typed when Init runs, the two ranges, and eighteen empty
+        /// values, one for each display box, filled after each good poll.
         /// </summary>
         public override void Init()
         {
@@ -71,6 +71,10 @@ namespace RalraRia
             AddrMatches.Add(new AddrMatch { Addr = 0, Name = "第2通道(16位无符号)", Value = "" });
             AddrMatches.Add(new AddrMatch { Addr = 0, Name = "第3通道(16位无符号)", Value = "" });
             AddrMatches.Add(new AddrMatch { Addr = 0, Name = "第4通道(16位无符号)", Value = "" });
+            AddrMatches.Add(new AddrMatch { Addr = 0, Name = "第1通道极性(16位有符号)", Value = "" });
+            AddrMatches.Add(new AddrMatch { Addr = 0, Name = "第2通道极性(16位有符号)", Value = "" });
+            AddrMatches.Add(new AddrMatch { Addr = 0, Name = "第3通道极性(16位有符号)", Value = "" });
+            AddrMatches.Add(new AddrMatch { Addr = 0, Name = "第4通道极性(16位有符号)", Value = "" });
             AddrMatches.Add(new AddrMatch { Addr = 0, Name = "1路功率(16位无符号)", Value = "" });
             AddrMatches.Add(new AddrMatch { Addr = 0, Name = "2路功率(16位无符号)", Value = "" });
             AddrMatches.Add(new AddrMatch { Addr = 0, Name = "第1通道(32位无符号)", Value = "" });
