@@ -244,11 +244,11 @@ namespace RalraRia
         {
             List<byte> Data = new List<byte>();
             Data.Add(GetSlaveId());
-            Data.Add(GetSlaveId());
-            Data.Add(GetSlaveId());
             Data.Add(0xCE);
             Data.Add(0x0A);
             Data.Add(0x31);
+            Data.Add(0x52);
+            Data.Add(0x53);
             byte[] arr = ModbusFunc.CRC16(Data.ToArray());
             Data.AddRange(arr);
 
@@ -315,7 +315,8 @@ namespace RalraRia
             for (int i = 0; i < 2; i++)//需要校准的个数，此处指两个
             {
                 double a;
-                double.TryParse(ShowTextBoxes[10 + i].Text, out a);
+                // This form shows seven readings, so a missing box counts as no reading.
+                double.TryParse(ShowTextBoxes.ElementAtOrDefault(10 + i)?.Text, out a);
                 if (a >= 0.7072)
                 {
                     if (Math.Round((a - 0.7071) / 0.00045 * 2) > 24)
@@ -499,8 +500,11 @@ namespace RalraRia
             int scope = 0;
             int result = 0;
             result = 5;
-            double kx = Convert.ToDouble(VIvalue);
-            double xd = Convert.ToDouble(VRating);
+            double kx, xd;
+            if (!double.TryParse(VIvalue, out kx) || !double.TryParse(VRating, out xd))
+            {
+                return "0";
+            }
             if (kx < 0.9 * xd)
                 result = (int)MessageBox.Show("请确认输入信号是否正确？信号值偏低！", "提示", MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Asterisk);
             else if (kx > 1.1 * xd)
@@ -521,15 +525,15 @@ namespace RalraRia
         }
 
         /// <summary>
-        /// Acts only while btnStop shows "开始读数". It sets the code that 单路校准 maps to reading 0 and
-        /// the 1-3 range, enables the single-channel button and disables phase calibration. The
+        /// Acts only while btnStop shows "开始读数". Button 3 sets the code that 单路校准 maps to reading 2
+        /// and the 1-3 range, enables the single-channel button and disables phase calibration. The
         /// five handlers below do the same for their own codes.
         /// </summary>
         private void button6_Click(object sender, EventArgs e)
         {
             if (this.btnStop.Text == "开始读数")
             {
-                this.checkoutsendtxt.Text = "6c";
+                this.checkoutsendtxt.Text = "72";
                 this.Comfzjz.Enabled = true;
                 this.ComPhaseAngle.Enabled = false;
             }
@@ -549,7 +553,7 @@ namespace RalraRia
         {
             if (this.btnStop.Text == "开始读数")
             {
-                this.checkoutsendtxt.Text = "72";
+                this.checkoutsendtxt.Text = "6c";
                 this.Comfzjz.Enabled = true;
                 this.ComPhaseAngle.Enabled = false;
             }

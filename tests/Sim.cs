@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -54,6 +55,24 @@ namespace RalraRia.Tests
         {
             var end = DateTime.Now.AddMilliseconds(milliseconds);
             while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        /// <summary>Runs action while each message box it shows is closed; returns their texts.</summary>
+        public static List<string> CloseMessages(Action action)
+        {
+            var texts = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    texts.Add(Field<string>(box, "msgbox_text"));
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Dispose(); }
+            return texts;
         }
 
         public static bool WaitFor(Func<bool> condition, int milliseconds = 5000)
