@@ -714,6 +714,16 @@ namespace RalraRia
                     checkoutsendtxt.Text = inputText.Substring(0, Math.Min(2, inputText.Length));
                 }
 
+                // "0" comes from VItoverifyhex when the operator aborted or no correction was
+                // needed, and a bare code that no case computes leaves no data.
+                if (txt == "0" || txt == "")
+                {
+                    MessageBox.Show("验证失败，请检查输入参数");
+                    return;
+                }
+                // Typed data holds the top two bytes of the three-byte factor, so "4000" from the
+                // button labelled 400000 is sent as 40 00 00.
+                txt = txt.PadRight(6, '0');
                 List<byte> itemHiByte = new List<byte>();
                 itemHiByte.Add((byte)GetSlaveId());
                 itemHiByte.Add(206);
@@ -755,8 +765,11 @@ namespace RalraRia
             // something sets it to 3.
             int pd = 0;   //为满量程时的判断标记  3为满量程
             pd = 5;
-            double shuruvalue = Convert.ToDouble(VIvalue);
-            double shuliangvalue = Convert.ToDouble(VRating);
+            double shuruvalue, shuliangvalue;
+            if (!double.TryParse(VIvalue, out shuruvalue) || !double.TryParse(VRating, out shuliangvalue))
+            {
+                return "0";
+            }
             if (shuruvalue < 0.9 * shuliangvalue)
             {
                 // The dialog result is stored as an int: Abort is 3 and ends with "0", while Retry
@@ -785,7 +798,7 @@ namespace RalraRia
             // with measured 380 gives 4415056 = "435E50". A measured value of 0 makes the ratio
             // infinite.
             hex = (int)((shuliangvalue / shuruvalue) * 0.5 * 32768 * 256); //原来的校准板计算公式
-            return hex.ToString("X");
+            return hex.ToString("X6");
         }
 
         // 选择要校准的路数

@@ -3,8 +3,10 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
+using RalraRia.Business;
 using Xunit;
 
 namespace RalraRia.Tests
@@ -86,6 +88,29 @@ namespace RalraRia.Tests
                 }
             }
         }
+        [Fact]
+        public void Frm4042_SendsSingleChannelCalibration()
+        {
+            using (var sim = new Sim())
+            using (var main = sim.Connect())
+            {
+                FrmMain.GlobalVars.IsDebugMode = true;     // the calibration box shows only in debug mode
+                var frm = main.OpenScreen(typeof(Frm4042));
+                FrmMain.GlobalVars.IsDebugMode = false;
+                Sim.Click(frm, "btnStop");
+                // the 400000 button types 4000, sent as the three factor bytes 40 00 00 after the CRC
+                Sim.Click(frm, "Com6C");
+                Sim.Click(frm, "Com40");
+                Sim.Click(frm, "Comfzjz");
+                Assert.True(Sim.WaitFor(() => Regex.IsMatch(LogHelper.txtLog.Text, "CE 1A 6C .. .. 40 00 00 ")));
+                // a bare channel number carries no factor and is refused with a message
+                Sim.Field<TextBox>(frm, "checkoutsendtxt").Text = "01";
+                Assert.Equal(new[] { "验证失败，请检查输入参数" }, Sim.CloseMessages(() => Sim.Click(frm, "Comfzjz")));
+                frm.Close();
+                Sim.Click(main, "btnOpen");
+            }
+        }
+
             [Fact]
         public void Frm40244_ShowsVoltageCurrentAndPower()
         {
