@@ -439,9 +439,9 @@ namespace RalraRia
                 switch (checkoutsendtxt.Text.ToLower())
                 {
                     case "75":
-                        // The correction is computed from the displayed V1 reading against the
-                        // voltage range.
-                        values = VItoverifyhex(ShowTextBoxes[0].Text, txtRange1.Text);
+                        // The correction is computed from the displayed I1 reading against the
+                        // current range.
+                        values = VItoverifyhex(ShowTextBoxes[3].Text, txtRange2.Text);
                         break;
                     // 400000 is the value that represents a ratio of exactly 1.
                     case "75400000":
@@ -449,9 +449,9 @@ namespace RalraRia
                         values = "400000";
                         break;
                     case "6c":
-                        // The correction is computed from the displayed V2 reading against the
+                        // The correction is computed from the displayed V1 reading against the
                         // voltage range.
-                        values = VItoverifyhex(ShowTextBoxes[1].Text, txtRange1.Text);
+                        values = VItoverifyhex(ShowTextBoxes[0].Text, txtRange1.Text);
                         break;
                     case "6c400000":
                         checkoutsendtxt.Text = "6c";
@@ -484,9 +484,11 @@ namespace RalraRia
                     MessageBox.Show("输入错误");
                     return;
                 }
-                // Only two data bytes follow the channel byte.
+                // Only two data bytes follow the channel byte; the CRC is appended last, as in the
+                // phase frame.
                 voType.Add((byte)(Convert.ToInt32(values.Substring(0, 2), 16)));
                 voType.Add((byte)(Convert.ToInt32(values.Substring(2, 2), 16)));
+                voType.AddRange(ModbusFunc.CRC16(voType.ToArray()));
                 byte[] result = await ZalneZa.driver.DebugCmd(voType.ToArray(), MyProduct.SlaveId, 8);
                 ((FrmMain)Application.OpenForms["FrmMain"]).UpdateLabelText(result.Length.ToString());
             }
@@ -629,11 +631,11 @@ namespace RalraRia
         {
             if (checkoutsendtxt.Text.Length == 2)
             {
-                this.checkoutsendtxt.Text = checkoutsendtxt.Text + "4000";
+                this.checkoutsendtxt.Text = checkoutsendtxt.Text + "400000";
             }
             else
             {
-                MessageBox.Show("文本框中字符有错或已经输入“4000”！", "提示");
+                MessageBox.Show("文本框中字符有错或已经输入“400000”！", "提示");
             }
 
 

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using RalraRia.Business;
 using Xunit;
 
 namespace RalraRia.Tests
@@ -63,6 +64,34 @@ namespace RalraRia.Tests
                     Sim.Field<TextBox>(frm, "txtRange2").Text = "5";
                     Sim.Click(frm, "bttn1");
                     Assert.True(Sim.WaitFor(() => sim.Device.Registers[0xF4] == 5));
+                    Sim.Click(main, "btnOpen");
+                }
+            }
+        }
+
+        [Fact]
+        public void Frm44063_SendsSingleChannelCalibration()
+        {
+            using (var sim = new Sim())
+            {
+                sim.Device.Registers[3] = 10500;    // I1: 21 of current range 20
+                FrmMain.GlobalVars.IsDebugMode = true;     // the calibration box shows only in debug mode
+                using (var main = sim.Connect())
+                using (var frm = main.OpenScreen(typeof(Frm44063)))
+                {
+                    Assert.True(Sim.WaitFor(() => Sim.Field<TextBox>(frm, "txtLine4").Text == "21"));
+                    Sim.Click(frm, "btnStop");
+                    // Ia is corrected from the I1 reading and the current range: 20 / 21 * 0x400000
+                    Sim.Click(frm, "Com75");
+                    Assert.Empty(Sim.CloseMessages(() => Sim.Click(frm, "Comfzjz")));
+                    Assert.True(Sim.WaitFor(() => LogHelper.txtLog.Text.Contains("CE 1A 75 3C F3 ")));
+                    // the frame carries its CRC, so the device answers it
+                    Assert.True(Sim.WaitFor(() => LogHelper.txtLog.Text.Contains("<==FF CE 01 ")));
+                    // the 400000 button gives the factor of exactly 1
+                    Sim.Click(frm, "Com40");
+                    Sim.Click(frm, "Comfzjz");
+                    Assert.True(Sim.WaitFor(() => LogHelper.txtLog.Text.Contains("CE 1A 75 40 00 ")));
+                    FrmMain.GlobalVars.IsDebugMode = false;
                     Sim.Click(main, "btnOpen");
                 }
             }
