@@ -31,6 +31,8 @@ namespace RalraRia.Tests
                     new Thread(() => { try { device.ServeTcp(client.GetStream()); } catch (System.Exception) { } }) { IsBackground = true }.Start();
                     Assert.True(Sim.WaitFor(() => ZalneZa.StatusFlag == 1));
                     Assert.Equal("ZH0039", ZalneZa.CurProduct.ModelName);
+                    // a write the device leaves unanswered fails instead of passing as written
+                    lock (device) Assert.ThrowsAny<IOException>(() => ZalneZa.driver.SetCheck(ZalneZa.CurProduct, 1));
                     Sim.Click(main, "btnOpen");
                 }
             }

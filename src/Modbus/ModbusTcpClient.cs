@@ -22,7 +22,7 @@ namespace RalraRia.Modbus
 
         /// <summary>
         /// Reads the product block in three requests on one connection: 2 registers at the start
-        /// address, 7 registers at start+2, and 2 registers at start+7, then decodes the combined
+        /// address, 7 registers at start+2, and 2 registers at start+9, then decodes the combined
         /// bytes. Socket and IO errors are logged and give null.
         /// </summary>
         public override ProductInfo GetProductSpec(byte _slaveId = 1, ushort productType = 1)
@@ -89,7 +89,7 @@ namespace RalraRia.Modbus
 
                         // 发送第三条指令来获取设备信息
                         ByteLength = 2; // 要读取的寄存器数量
-                        dll = new ModbusFrame().BuildModbusFrame((byte)0x03, (ushort)(addr + 7), (ushort)ByteLength);
+                        dll = new ModbusFrame().BuildModbusFrame((byte)0x03, (ushort)(addr + 9), (ushort)ByteLength);
                         dllsTemp = new byte[255];
 
                         networkStream.Write(dll, 0, dll.Length);
@@ -242,14 +242,13 @@ namespace RalraRia.Modbus
 
         public override void SetRange(ProductInfo product, ushort vRange, ushort iRange)
         {
-            // The cast to byte keeps only the low 8 bits, so a StartAddr above 252 wraps around;
-            // the other setters keep the full 16-bit address.
-            var fixStartAddr = (byte)(product.StartAddr + 3);
+            // The full 16-bit address is kept, as in the other setters.
+            var fixStartAddr = (ushort)(product.StartAddr + 3);
             WriteSingleRegisters(fixStartAddr, vRange);
             // The 100 ms pause puts a gap between the two writes, each of which opens its own
             // connection.
             Thread.Sleep(100);
-            WriteSingleRegisters((byte)(fixStartAddr + 1), iRange);
+            WriteSingleRegisters((ushort)(fixStartAddr + 1), iRange);
         }
 
         public override void SetZero(ProductInfo product, ushort zero)
@@ -576,10 +575,12 @@ namespace RalraRia.Modbus
             catch (SocketException ex) when (ex.SocketErrorCode == SocketError.TimedOut)
             {
                 LogHelper.Add("连接超时: " + ex.Message, false);
+                throw;
             }
             catch (IOException ex)
             {
                 LogHelper.Add("网络异常:" + ex.Message, false);
+                throw;
             }
             return dllsTreateByte;
         }

@@ -432,12 +432,12 @@ namespace RalraRia.Modbus
 
 		public override void SetRange(ProductInfo product, ushort vRange, ushort iRange)
 		{
-			byte addr = (byte)(product.StartAddr + 3);
+			ushort addr = (ushort)(product.StartAddr + 3);
 			WriteSingleRegisters(addr, vRange);
 			// Pauses between two single-register writes so the device can finish the first one
 			// before the second arrives.
 			Thread.Sleep(200);
-			WriteSingleRegisters((byte)(addr + 1), iRange);
+			WriteSingleRegisters((ushort)(addr + 1), iRange);
 		}
 
 		public override void SetZero(ProductInfo product, ushort zero)
@@ -774,6 +774,7 @@ namespace RalraRia.Modbus
 			catch (IOException ex)
 			{
 				Console.WriteLine("发生异常: " + ex.Message);
+				throw;
 			}
 
 			return result;
