@@ -155,6 +155,8 @@ public class FrmBase : Form
     {
         // While this timer runs, timer1 skips its own save, so each interval writes one row.
         TimerSave = new Timer(ZalneZa.SaveTimer);
+        // Elapsed runs on the form's thread, beside the poll updates, not on a pool thread.
+        TimerSave.SynchronizingObject = this;
         // Hook up the Elapsed event for the timer. 
         TimerSave.Elapsed += OnTimedEvent;
         TimerSave.Enabled = true;
@@ -197,8 +199,8 @@ public class FrmBase : Form
     }
 
     /// <summary>
-    /// Appends one row of the current AddrMatches values under the automatic folder. It can run on
-    /// a timer thread, so label updates go through Invoke and the context captured at construction.
+    /// Appends one row of the current AddrMatches values under the automatic folder. Label updates
+    /// go through Invoke and the context captured at construction.
     /// </summary>
     public void SaveFile(string prodNumber)
     {
