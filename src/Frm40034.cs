@@ -150,9 +150,10 @@ namespace RalraRia
                     // scaled as Calc scales energy.
                     int.TryParse(txtRange1.Text, out int energyRange1);
                     int.TryParse(txtRange2.Text, out int energyRange2);
+                    string Energy(int reg) => (((long)message[reg] << 16 | message[reg + 1]) * energyRange1 * energyRange2 / (double)3600000).ToString();
                     for (int i = 0; i < 4; i++)
                     {
-                        ShowTextBoxes[i + 16].Text = (((long)message[i * 2 + 16] << 16 | message[i * 2 + 17]) * energyRange1 * energyRange2 / (double)3600000).ToString();
+                        ShowTextBoxes[i + 16].Text = Energy(i * 2 + 16);
                     }
 
                     // Registers 24–29 fill boxes 20–25, so from here on the box index is the
@@ -164,7 +165,7 @@ namespace RalraRia
                     // Pairs (30,31), (32,33) and (34,35) fill boxes 26–28.
                     for (int i = 0; i < 3; i++)
                     {
-                        ShowTextBoxes[i + 26].Text = (((long)message[i * 2 + 30] << 16 | message[i * 2 + 31]) * energyRange1 * energyRange2 / (double)3600000).ToString();
+                        ShowTextBoxes[i + 26].Text = Energy(i * 2 + 30);
                     }
                     // Registers 36–38 fill boxes 29–31.
                     for (int i = 0; i < 3; i++)
@@ -175,7 +176,7 @@ namespace RalraRia
                     // register, which the length check at the top guarantees exists.
                     for (int i = 0; i < 3; i++)
                     {
-                        ShowTextBoxes[i + 32].Text = (((long)message[i * 2 + 39] << 16 | message[i * 2 + 40]) * energyRange1 * energyRange2 / (double)3600000).ToString();
+                        ShowTextBoxes[i + 32].Text = Energy(i * 2 + 39);
                     }
 
                     // Skips Init's four header rows; Init's 39 rows leave room for 35 boxes, and
